@@ -4,8 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Network_Application.Properties;
-using Network_Application.TControls;
-using Network_Application.TSettings.DZRv4;
+using static Network_Application.TSettings.DZRv4;
 using DeviceConfig = Network_Application.TSettings.DZRv4.DeviceConfig;
 
 

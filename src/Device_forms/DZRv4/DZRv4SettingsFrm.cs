@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Network_Application.Common;
 using Network_Application.User_Control;
 
 namespace Network_Application.Device_forms.DZRv4 {
