@@ -706,9 +706,8 @@ namespace Network_Application
 
         public string GetDeviceInfo()
         {
-            // Takes element 10 of NetBIOSName. The customer version value is used directly as an
-            // index into SettingCustomerVersion.
-            return  "Name: " + Device.EM.NetBIOSName[10].ToString() + "\n" +
+            // The customer version value is used directly as an index into SettingCustomerVersion.
+            return  "Name: " + Device.EM.NetBIOSName.ToString() + "\n" +
                     "Physical address: " + Device.EM.MAC.ToString() + "\n" +
                     "Device type: " + Device.DeviceID.ToString() + "\n" +
                     "Software version: " + String.Format(CultureInfo.InvariantCulture, "{0:0.00}", ((float)Device.Settings.GetSetting("FUNC_SOFTWARE_VERSION").Current / 100)) + "\n" +

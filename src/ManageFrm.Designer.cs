@@ -172,7 +172,7 @@ namespace Network_Application
 			{
 				State = new UdpState();
 				State.UDPClient = new UdpClient();
-				State.EP = new IPEndPoint(IPAddress.Parse("255.255.255.255"), AnnouncePort);
+				State.EP = new IPEndPoint(IPAddress.Parse(Properties.Settings.Default.DiscoveryAddress), AnnouncePort);
 				ep = new IPEndPoint(IPAddress.Any, AnnouncePort);
 				State.UDPClient.Client.Bind(ep);
 				State.UDPClient.EnableBroadcast = true;
@@ -195,7 +195,7 @@ namespace Network_Application
 				}
 				else
 				{
-					State.UDPClient.Send(sendBuf, sendBuf.Length, new IPEndPoint(IPAddress.Parse("255.255.255.255"), AnnouncePort));
+					State.UDPClient.Send(sendBuf, sendBuf.Length, new IPEndPoint(IPAddress.Parse(Properties.Settings.Default.DiscoveryAddress), AnnouncePort));
 					SendCounter = 10;
 				}
 				
@@ -232,7 +232,7 @@ namespace Network_Application
 
 					if (DeviceName == "EM-10")
 					{
-						_DevicesList.DiscoveryUpdate(IP, MAC, NetBIOSName);
+						_DevicesList.DiscoveryUpdate(IP, NetBIOSName, MAC);
 					}
 				}
 

@@ -17,7 +17,7 @@ namespace Network_Application
 			}
 			else
 			{
-				DHCPenabledRb.Checked = false;
+				DHCPdiabledRb.Checked = true;
 			}
 			nameTb.Text = dev.EM.NetBIOSName;
 			ipTb.Text = dev.EM.IP.ToString();

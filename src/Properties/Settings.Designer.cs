@@ -38,6 +38,13 @@ namespace Network_Application.Properties
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("255.255.255.255")]
+        public string DiscoveryAddress
+        {
+            get { return ((string)(this["DiscoveryAddress"])); }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string UpdateUrl
         {

@@ -327,21 +327,21 @@ namespace Network_Application.Device_forms.DZRv4
         {
             // Dividing by 10 reverses the tenths scaling used on save. For example, a stored 455
             // is meant to show as 45.5 in the box.
-            h1_humspUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H1_RH_SETPOINT").Default/10);
+            h1_humspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_RH_SETPOINT").Default / 10;
             h1_tempspUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_TEMP_SETPOINT").Default;
             h1_capUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_CAPACITY").Default;
-            h1_deadzoneUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H1_DEAD_ZONE").Default/10);
+            h1_deadzoneUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_DEAD_ZONE").Default / 10;
             h1_sensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H1_SENSOR").Default;
             h1_maxsensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H1_MAX_SENSOR").Default;
             h1_modeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H1_MODE").Default;
-            h1_humbwUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H1_HUMID_BANDWIDTH").Default/10);
+            h1_humbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_HUMID_BANDWIDTH").Default / 10;
             h1_humminUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_HUMID_MIN").Default;
             h1_hummaxUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_HUMID_MAX").Default;
-            h1_dehumbwUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H1_DEHUMID_BANDWIDTH").Default/10);
+            h1_dehumbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_DEHUMID_BANDWIDTH").Default / 10;
             h1_dehumminUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_DEHUMID_MIN").Default;
             h1_dehummaxUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_DEHUMID_MAX").Default;
-            h1_maxspUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H1_MAX_RH").Default/10);
-            h1_maxbwUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H1_MAX_BANDWIDTH").Default/10);
+            h1_maxspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_MAX_RH").Default / 10;
+            h1_maxbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_MAX_BANDWIDTH").Default / 10;
         }
 
         private void hygro1CancelBtn_Click(object sender, EventArgs e)
@@ -463,13 +463,13 @@ namespace Network_Application.Device_forms.DZRv4
         private void hygro2DefaultsBtn_Click(object sender, EventArgs e)
         {
             // Dividing by 10 reverses the tenths scaling used on save.
-            h2_humspUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H2_RH_SETPOINT").Default/10);
+            h2_humspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H2_RH_SETPOINT").Default / 10;
             h2_tempspUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_TEMP_SETPOINT").Default;
             h2_capUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_CAPACITY").Default;
-            h2_deadzoneUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H2_DEAD_ZONE").Default/10);
+            h2_deadzoneUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H2_DEAD_ZONE").Default / 10;
             h2_sensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H2_SENSOR").Default;
             h2_modeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H2_MODE").Default;
-            h2_humbwUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_H2_HUMID_BANDWIDTH").Default/10);
+            h2_humbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H2_HUMID_BANDWIDTH").Default / 10;
             h2_humminUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_HUMID_MIN").Default;
             h2_hummaxUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_HUMID_MAX").Default;
         }
@@ -528,10 +528,10 @@ namespace Network_Application.Device_forms.DZRv4
         private void thermostatDefaultsBtn_Click(object sender, EventArgs e)
         {
             // Dividing by 10 reverses the tenths scaling used on save.
-            thermostatSpUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_THER_SETPOINT").Default/10);
+            thermostatSpUd.Value = (decimal)Device.Settings.GetSetting("FUNC_THER_SETPOINT").Default / 10;
             thermostatSensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_THER_SENSOR").Default;
             thermostatModeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_THER_MODE").Default;
-            thermostatHysteresisUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_THER_HYSTERESIS").Default/10);
+            thermostatHysteresisUd.Value = (decimal)Device.Settings.GetSetting("FUNC_THER_HYSTERESIS").Default / 10;
         }
 
         private void thermostatCancelBtn_Click(object sender, EventArgs e)
@@ -603,14 +603,14 @@ namespace Network_Application.Device_forms.DZRv4
         {
             // Dividing by 10 reverses the tenths scaling for the limits. The delay and solution
             // guard are used as stored.
-            alarmS1HumMinUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S1_RH_MIN").Default/10);
-            alarmS1HumMaxUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S1_RH_MAX").Default/10);
-            alarmS1TempMinUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S1_TEMP_MIN").Default/10);
-            alarmS1TempMaxUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S1_TEMP_MAX").Default/10);
-            alarmS2HumMinUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S2_RH_MIN").Default/10);
-            alarmS2HumMaxUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S2_RH_MAX").Default/10);
-            alarmS2TempMinUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S2_TEMP_MIN").Default/10);
-            alarmS2TempMaxUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_ALARM_S2_TEMP_MAX").Default/10);
+            alarmS1HumMinUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S1_RH_MIN").Default / 10;
+            alarmS1HumMaxUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S1_RH_MAX").Default / 10;
+            alarmS1TempMinUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S1_TEMP_MIN").Default / 10;
+            alarmS1TempMaxUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S1_TEMP_MAX").Default / 10;
+            alarmS2HumMinUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_RH_MIN").Default / 10;
+            alarmS2HumMaxUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_RH_MAX").Default / 10;
+            alarmS2TempMinUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_TEMP_MIN").Default / 10;
+            alarmS2TempMaxUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_TEMP_MAX").Default / 10;
             alarmDelayUd.Value = (decimal) Device.Settings.GetSetting("FUNC_ALARM_DELAY").Default;
             alarmSolutionGuardUd.Value = (decimal) Device.Settings.GetSetting("FUNC_ALARM_SG_SETPOINT").Default;
         }
@@ -668,10 +668,10 @@ namespace Network_Application.Device_forms.DZRv4
         private void sensorDefaultsBtn_Click(object sender, EventArgs e)
         {
             // Dividing by 10 reverses the tenths scaling used on save.
-            sensor1HumOffsetUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_S1_RH_OFFSET").Default/10);
-            sensor1TempOffsetUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_S1_TEMP_OFFSET").Default/10);
-            sensor2HumOffsetUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_S2_RH_OFFSET").Default/10);
-            sensor2TempOffsetUd.Value = (decimal) (Device.Settings.GetSetting("FUNC_S2_TEMP_OFFSET").Default/10);
+            sensor1HumOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S1_RH_OFFSET").Default / 10;
+            sensor1TempOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S1_TEMP_OFFSET").Default / 10;
+            sensor2HumOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S2_RH_OFFSET").Default / 10;
+            sensor2TempOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S2_TEMP_OFFSET").Default / 10;
             sensorTypeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_S1_TYPE").Default;
         }
 

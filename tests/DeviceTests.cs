@@ -1,0 +1,187 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using DeviceStandIn;
+using Xunit;
+
+namespace Network_Application.Tests
+{
+    public class ManageDevicesTests
+    {
+        [Fact]
+        public void DiscoveredDevicesAreListedAndTickedOnesOpenWindows()
+        {
+            Properties.Settings.Default["DiscoveryAddress"] = StandIn.DiscoveryAddress;
+            Properties.Settings.Default.SavedDevices = "";
+            using (MDIFrm mdi = new MDIFrm())
+            {
+                mdi.Show();
+                ManageFrm manage = new ManageFrm(mdi.DeviceList, mdi);
+                manage.Show();
+                ListView list = StandIn.Find<ListView>(manage, "DevicesLv");
+                Assert.True(StandIn.WaitFor(() => list.Items.Count == 2 && list.Items.Cast<ListViewItem>().All(i => i.SubItems[4].Text == "Connected" && i.SubItems[5].Text != "")));
+                foreach (SimulatedDevice device in new[] { StandIn.V2, StandIn.V4 })
+                {
+                    ListViewItem item = list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == device.MAC);
+                    Assert.Equal(new[] { device.MAC, device.IP.ToString(), device.Name, "Connected", device.DeviceID.ToString() }, item.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text));
+                    item.Checked = true;
+                }
+                StandIn.Find<Button>(manage, "okBtn").PerformClick();
+
+                Assert.Equal(new[] { typeof(DZRv2Frm), typeof(DZRv4Frm) }, mdi.MdiChildren.Select(f => f.GetType()).OrderBy(t => t.Name));
+                foreach (DeviceForm window in mdi.MdiChildren.Cast<DeviceForm>())
+                {
+                    ToolStripItem state = StandIn.Find<StatusStrip>(window, "statusStrip1").Items["stateTSSL"];
+                    Assert.True(StandIn.WaitFor(() => state.Text == "Ready"), window.Text + ": " + state.Text);
+                    Assert.Equal(window.Device.EM.NetBIOSName, window.Text);
+                    Assert.Matches(@"^\d+\.\d$", StandIn.Find<Label>(window, "LcdHumLb").Text);
+                }
+
+                // Unticking and OK closes the window of that device.
+                manage = new ManageFrm(mdi.DeviceList, mdi);
+                manage.Show();
+                list = StandIn.Find<ListView>(manage, "DevicesLv");
+                list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == StandIn.V2.MAC).Checked = false;
+                StandIn.Find<Button>(manage, "okBtn").PerformClick();
+                Assert.True(StandIn.WaitFor(() => mdi.MdiChildren.Length == 1));
+                Assert.IsType<DZRv4Frm>(mdi.MdiChildren[0]);
+                mdi.Close();
+            }
+            Properties.Settings.Default.SavedDevices = "";
+        }
+    }
+
+    public class DeviceTests
+    {
+        [Fact]
+        public void DeviceConnectsWithTheStandInsSettings()
+        {
+            TDeviceList list = new TDeviceList();
+            TDevice dev = StandIn.Connected(list, StandIn.V4);
+            Assert.Equal(TDeviceID.DZR45_v4, dev.DeviceID);
+            Assert.Equal(StandIn.V4.SettingTableVersion, dev.SettingTableVersion);
+            Assert.Equal(StandIn.V4.Slots.Count, dev.Settings.Items.Count);
+            TSetting setpoint = dev.Settings.GetSetting("FUNC_H1_RH_SETPOINT");
+            Assert.Equal(StandIn.V4.Read(setpoint.Index), setpoint.Current);
+            Assert.True(setpoint.Minimum <= setpoint.Default && setpoint.Default <= setpoint.Maximum);
+            Assert.Equal(StandIn.V4.Mask, dev.EM.Mask);
+            Assert.Equal(StandIn.V4.Name, dev.EM.NetBIOSName);
+            dev.Dispose();
+        }
+
+        [Fact]
+        public void WrittenSettingReachesTheDeviceAndChangesAreReadBack()
+        {
+            TDeviceList list = new TDeviceList();
+            TDevice dev = StandIn.Connected(list, StandIn.V2);
+            int slot = (int)TSettings.DZRv2.Indexes.FUNC_H1_CAPACITY;
+            dev.WriteSetting(slot, 77);
+            Assert.True(StandIn.WaitFor(() => StandIn.V2.Read(slot) == 77));
+            StandIn.V2.Write(slot, 33);
+            Assert.True(StandIn.WaitFor(() => dev.Settings.Items[slot].Current == 33));
+            dev.Dispose();
+        }
+
+        [Fact]
+        public void WrittenConfigIsReportedAfterTheDeviceRestarts()
+        {
+            SimulatedDevice device = StandIn.Started("127.0.0.16", TDeviceID.DZR45_v2);
+            TDeviceList list = new TDeviceList();
+            TDevice dev = StandIn.Connected(list, device);
+            Assert.True(dev.EM.EMWriteConfig(false, "Renamed", dev.EM.IP, IPAddress.Parse("255.255.0.0"), dev.EM.Gateway, dev.EM.PriDNS, dev.EM.SecDNS));
+            Assert.True(StandIn.WaitFor(() => dev.EM.NetBIOSName == "Renamed" && dev.EM.State == TEMState.CONNECTED, 30000));
+            Assert.Equal(IPAddress.Parse("255.255.0.0"), dev.EM.Mask);
+            dev.Dispose();
+            device.Stop();
+        }
+
+        [Fact]
+        public void UnknownDeviceIsUnsupportedAndGetsNoWindow()
+        {
+            SimulatedDevice device = StandIn.Started("127.0.0.14", (TDeviceID)99);
+            TDeviceList list = new TDeviceList();
+            list.DiscoveryUpdate(device.IP, device.Name, device.MAC);
+            TDevice dev = list.FindDevice(device.MAC);
+            Assert.True(StandIn.WaitFor(() => dev.DeviceState == TDeviceState.UNSUPPORTED_DEVICE_VERSION));
+            Assert.Null(list.GetDeviceForm(dev));
+            dev.Dispose();
+            device.Stop();
+        }
+
+        [Fact]
+        public void DeviceThatIsNotRunningFailsAndIsRetried()
+        {
+            TDeviceList list = new TDeviceList();
+            list.DiscoveryUpdate(IPAddress.Parse("127.0.0.15"), "Late", "00-04-A3-00-00-0F");
+            TDevice dev = list.FindDevice("00-04-A3-00-00-0F");
+            Assert.True(StandIn.WaitFor(() => dev.EM.State == TEMState.FAILED_TO_CONNECT));
+            SimulatedDevice device = StandIn.Started("127.0.0.15", TDeviceID.DZR45_v2);
+            Assert.True(StandIn.WaitFor(() => dev.DeviceState == TDeviceState.CONNECTED));
+            dev.Dispose();
+            device.Stop();
+        }
+    }
+
+    public class DeviceWindowTests
+    {
+        [Fact]
+        public void InfoShowsNameAddressTypeAndVersions()
+        {
+            TDeviceList list = new TDeviceList();
+            using (DZRv2Frm v2 = new DZRv2Frm(StandIn.Connected(list, StandIn.V2)))
+            using (DZRv4Frm v4 = new DZRv4Frm(StandIn.Connected(list, StandIn.V4)))
+            {
+                Assert.Equal("Name: " + StandIn.V2.Name + "\nPhysical address: " + StandIn.V2.MAC + "\nDevice type: DZR45_v2\nSoftware version: 2.15", v2.GetDeviceInfo());
+                Assert.Equal("Name: " + StandIn.V4.Name + "\nPhysical address: " + StandIn.V4.MAC + "\nDevice type: DZR45_v4\nSoftware version: 2.15\nHardware version: 3\nCustomer version: ", v4.GetDeviceInfo());
+            }
+            list.Devices.ForEach(d => d.Dispose());
+        }
+
+        [Fact]
+        public void SavedWindowsAreRestoredAtTheirPlaces()
+        {
+            using (MDIFrm first = new MDIFrm())
+            {
+                DeviceForm window = first.DeviceList.GetDeviceForm(StandIn.Connected(first.DeviceList, StandIn.V4));
+                window.MdiParent = first;
+                window.Show();
+                window.Location = new System.Drawing.Point(40, 30);
+                SaveDevices.Save(first);
+                first.Dispose();
+            }
+            using (MDIFrm second = new MDIFrm())
+            {
+                second.Show();
+                Application.DoEvents();
+                DeviceForm restored = Assert.IsType<DZRv4Frm>(second.MdiChildren.Single());
+                Assert.Equal(StandIn.V4.MAC, restored.Device.EM.MAC);
+                Assert.Equal(new System.Drawing.Point(40, 30), restored.Location);
+                Assert.True(StandIn.WaitFor(() => restored.Device.DeviceState == TDeviceState.CONNECTED));
+                Properties.Settings.Default.SavedDevices = "";
+                second.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LogTimerWritesARowPerIntervalWhileConnected()
+        {
+            TDeviceList list = new TDeviceList();
+            TDevice dev = StandIn.Connected(list, StandIn.V2);
+            dev.LogInterval = 1;
+            using (DZRv2Frm window = new DZRv2Frm(dev))
+            {
+                DateTime now = DateTime.Now;
+                int before = RowCount(window.Log, now);
+                Assert.True(StandIn.WaitFor(() => RowCount(window.Log, now) >= before + 2, 10000));
+            }
+            dev.Dispose();
+        }
+
+        private static int RowCount(Logging log, DateTime month)
+        {
+            System.Data.DataTable rows = log.ReadLog(month.ToString("yyyy"), month.ToString("MM"));
+            return rows == null ? 0 : rows.Rows.Count;
+        }
+    }
+}
