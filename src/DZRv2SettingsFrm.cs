@@ -43,6 +43,8 @@ namespace Network_Application
                     // Updates arrive on another thread and are marshalled to the UI thread by
                     // SettingUpdateCallbackThreadsafe.
                     Device.SettingUpdated += new SettingUpdateEventHandler(SettingUpdateCallbackThreadsafe);
+                    // Removed again when the window closes, so reports stop reaching a closed window.
+                    FormClosed += (s, e) => Device.SettingUpdated -= SettingUpdateCallbackThreadsafe;
                 }
 
                 /// <summary>

@@ -198,7 +198,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     if (area.AxisY2.Enabled == AxisEnabled.True)
                     {
                         double y2v = area.AxisY2.From + (area.AxisY2.To - area.AxisY2.From) * i / Ticks;
-                        g.DrawString(y2v.ToString("0.#"), Font, Brushes.Black, plot.Right + 25, y - 6, centre);
+                        g.DrawString(y2v.ToString("0.##"), Font, Brushes.Black, plot.Right + 25, y - 6, centre);
                     }
                 }
                 g.DrawRectangle(Pens.Black, plot);
@@ -223,11 +223,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         legendX += 25 + (int)g.MeasureString(s.Name, Font).Width;
                         g.SetClip(plot);
                     }
-                    if (!s.Enabled || s.Points.Count < 2)
+                    if (!s.Enabled || s.Points.Count == 0)
                         continue;
                     Axis y = YAxis(area, s);
                     PointF[] line = s.Points.Select(p => new PointF((float)area.AxisX.ValueToPixelPosition(p.XValue), (float)y.ValueToPixelPosition(p.YValues[0]))).ToArray();
-                    g.DrawLines(pen, line);
+                    if (line.Length == 1)
+                        g.FillRectangle(pen.Brush, line[0].X - 2, line[0].Y - 2, 4, 4);
+                    else
+                        g.DrawLines(pen, line);
                 }
             }
             g.ResetClip();

@@ -93,7 +93,7 @@ namespace DeviceStandIn
             if (name == "FUNC_OUTPUT_2") return v(0, 100, 0, 100);
             if (name.StartsWith("FUNC_H") && name.EndsWith("TEMP_SETPOINT")) return v(0, 50, 20, 21);
             if (name.EndsWith("TEMP_SETPOINT")) return v(0, 500, 200, 215);
-            if (name.EndsWith("RH_SETPOINT")) return v(0, 1000, 500, 555);
+            if (name.EndsWith("RH_SETPOINT")) return v(0, 1000, 455, 555);
             if (name == "FUNC_H1_MAX_RH") return v(0, 1000, 800, 800);
             if (name.EndsWith("CAPACITY")) return v(0, 100, 50, 60);
             if (name.EndsWith("DEAD_ZONE") || name.EndsWith("HYSTERESIS")) return v(0, 100, 20, 20);

@@ -326,7 +326,7 @@ namespace Network_Application.Device_forms.DZRv4
         private void hygro1DefaultsBtn_Click(object sender, EventArgs e)
         {
             // Dividing by 10 reverses the tenths scaling used on save. For example, a stored 455
-            // is meant to show as 45.5 in the box.
+            // shows as 45.5 in the box.
             h1_humspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_RH_SETPOINT").Default / 10;
             h1_tempspUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_TEMP_SETPOINT").Default;
             h1_capUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_CAPACITY").Default;

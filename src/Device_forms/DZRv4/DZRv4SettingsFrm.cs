@@ -40,6 +40,8 @@ namespace Network_Application.Device_forms.DZRv4 {
             // change never reaches a half-initialised window. Reports may arrive on a non-UI
             // thread, hence the thread-safe wrapper.
             Device.SettingUpdated += new SettingUpdateEventHandler(SettingUpdateCallbackThreadsafe);
+            // Removed again when the window closes, so reports stop reaching a closed window.
+            FormClosed += (s, e) => Device.SettingUpdated -= SettingUpdateCallbackThreadsafe;
         }
         #endregion
 
