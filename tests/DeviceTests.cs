@@ -97,6 +97,24 @@ namespace Network_Application.Tests
         }
 
         [Fact]
+        public void PropertiesShowTheReportedConfig()
+        {
+            TDeviceList list = new TDeviceList();
+            TDevice dev = StandIn.Connected(list, StandIn.V2);
+            using (NetworkPropertiesForm properties = new NetworkPropertiesForm(dev))
+            {
+                Assert.True(StandIn.Find<RadioButton>(properties, "DHCPdiabledRb").Checked);
+                Assert.False(StandIn.Find<RadioButton>(properties, "DHCPenabledRb").Checked);
+                Assert.Equal(StandIn.V2.Name, StandIn.Find<TextBox>(properties, "nameTb").Text);
+                Control ip = StandIn.Find<Control>(properties, "ipTb");
+                Assert.True(ip.Enabled);
+                Assert.Equal(StandIn.V2.IP.ToString(), ip.Text);
+                Assert.Equal(StandIn.V2.Mask.ToString(), StandIn.Find<Control>(properties, "subnetTb").Text);
+            }
+            dev.Dispose();
+        }
+
+        [Fact]
         public void UnknownDeviceIsUnsupportedAndGetsNoWindow()
         {
             SimulatedDevice device = StandIn.Started("127.0.0.14", (TDeviceID)99);
