@@ -80,7 +80,7 @@ namespace DeviceStandIn
             if (name.EndsWith("STOP_TIME")) return v(0, LastMinute, 17 * 256, 17 * 256);
             if (name == "FUNC_STATUS_FLAGS") return v(0, 7, 0, (int)TSettings.DZRv4.StatusFlags.RELAY_1_ON);
             if (name == "FUNC_ALARM_FLAGS") return v(0, 0x1FF, 0, 0);
-            if (name == "FUNC_ALARM_DELAY") return v(0, 3600, 60, 60);
+            if (name == "FUNC_ALARM_DELAY") return v(0, 240, 10, 10);
             if (name == "FUNC_ALARM_SG_SETPOINT") return v(0, 100, 50, 50);
             if (name.StartsWith("FUNC_ALARM_S") && name.Contains("_RH_")) return v(0, 1000, name.EndsWith("MIN") ? 300 : 900, name.EndsWith("MIN") ? 300 : 900);
             if (name.StartsWith("FUNC_ALARM_S") && name.Contains("_TEMP_")) return v(-400, 1250, name.EndsWith("MIN") ? 50 : 400, name.EndsWith("MIN") ? 50 : 400);
