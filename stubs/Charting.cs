@@ -11,12 +11,12 @@ using System.Windows.Forms;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum AxisEnabled { Auto, True, False }
+    public enum AxisEnabled { Auto, True }
     public enum AxisType { Primary, Secondary }
-    public enum ChartValueType { Auto, Double, Single, DateTime }
-    public enum SeriesChartType { Line, FastLine }
-    public enum MarkerStyle { None, Square, Circle }
-    public enum ChartElementType { Nothing, DataPoint }
+    public enum ChartValueType { Auto, Single, DateTime }
+    public enum SeriesChartType { FastLine }
+    public enum MarkerStyle { None }
+    public enum ChartElementType { DataPoint }
 
     public class LabelStyle { public string Format { get; set; } = ""; }
     public class Grid { public bool Enabled { get; set; } = true; }

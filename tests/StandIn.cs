@@ -48,11 +48,6 @@ namespace Network_Application.Tests
             return dev;
         }
 
-        public static int Slot(SimulatedDevice device, string name)
-        {
-            return device.Slots[name];
-        }
-
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
