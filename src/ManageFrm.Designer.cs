@@ -352,7 +352,9 @@ namespace Network_Application
 				}
 				else if (devFrm != null)
 				{
-					devFrm.Close();
+					// Disposed, not closed: while this dialog is modal, Mono ignores Close on the
+					// disabled device window. The device windows handle no closing events.
+					devFrm.Dispose();
 				}
 			}
 			Close();

@@ -506,6 +506,11 @@ namespace Network_Application
                 // -2.
                 Value += (Int16)((item.RxMsg.Payload[1]));
 
+                // A value reply may answer a request queued for the table before a reconnect; it
+                // must not stand in for the full read of a setting of the new table.
+                if (!Settings.Items[i].IsIntialised)
+                    return;
+
                 //updating the value in the Settings.Item(index).current
                 Settings.Items[i].Current = Value;
 

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using DeviceStandIn;
+using Network_Application.Device_forms.DZRv2;
 using Xunit;
 
 namespace Network_Application.Tests
@@ -38,13 +39,15 @@ namespace Network_Application.Tests
                     Assert.Matches(@"^\d+\.\d$", StandIn.Find<Label>(window, "LcdHumLb").Text);
                 }
 
-                // Unticking and OK closes the window of that device.
-                manage = new ManageFrm(mdi.DeviceList, mdi);
-                manage.Show();
-                list = StandIn.Find<ListView>(manage, "DevicesLv");
-                list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == StandIn.V2.MAC).Checked = false;
-                StandIn.Find<Button>(manage, "okBtn").PerformClick();
-                Assert.True(StandIn.WaitFor(() => mdi.MdiChildren.Length == 1));
+                // Unticking and OK in the Manage devices dialog closes the window of that device.
+                ToolStripItem manageBtn = mdi.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == "Manage devices");
+                StandIn.WhileModal<ManageFrm>(manageBtn.PerformClick, dialog =>
+                {
+                    ListViewItem v2 = StandIn.Find<ListView>(dialog, "DevicesLv").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == StandIn.V2.MAC);
+                    v2.Checked = false;
+                    StandIn.Find<Button>(dialog, "okBtn").PerformClick();
+                });
+                Assert.Single(mdi.MdiChildren);
                 Assert.IsType<DZRv4Frm>(mdi.MdiChildren[0]);
                 mdi.Close();
             }
@@ -89,9 +92,23 @@ namespace Network_Application.Tests
             SimulatedDevice device = StandIn.Started("127.0.0.16", TDeviceID.DZR45_v2);
             TDeviceList list = new TDeviceList();
             TDevice dev = StandIn.Connected(list, device);
+            TSettings before = dev.Settings;
             Assert.True(dev.EM.EMWriteConfig(false, "Renamed", dev.EM.IP, IPAddress.Parse("255.255.0.0"), dev.EM.Gateway, dev.EM.PriDNS, dev.EM.SecDNS));
             Assert.True(StandIn.WaitFor(() => dev.EM.NetBIOSName == "Renamed" && dev.EM.State == TEMState.CONNECTED, 30000));
             Assert.Equal(IPAddress.Parse("255.255.0.0"), dev.EM.Mask);
+
+            // The new setting table gets its full reads again, whatever replies were still due.
+            Assert.True(StandIn.WaitFor(() => dev.Settings != before && dev.DeviceState == TDeviceState.CONNECTED));
+            Assert.Equal(before.Items.Where(s => s.UpdateInterval > 0).Select(s => new { s.Index, s.Minimum, s.Maximum }),
+                         dev.Settings.Items.Where(s => s.UpdateInterval > 0).Select(s => new { s.Index, s.Minimum, s.Maximum }));
+            using (DZRv2Frm window = new DZRv2Frm(dev))
+            {
+                window.Show();
+                Button settingsBtn = StandIn.Find<Button>(window, "settingsBtn");
+                Assert.True(StandIn.WaitFor(() => settingsBtn.Enabled));
+                DZRv2SettingsFrm settings = StandIn.WhileModal<DZRv2SettingsFrm>(settingsBtn.PerformClick, f => f.Close());
+                Assert.Equal(55.5m, StandIn.Find<CustomNumericUpDown>(settings, "h1_humspUd").Value);
+            }
             dev.Dispose();
             device.Stop();
         }

@@ -36,6 +36,7 @@ namespace Network_Application.Tests
 
         public LogGraphTests()
         {
+            Directory.CreateDirectory(folder);
             Dispose();
         }
 

@@ -21,15 +21,7 @@ namespace Network_Application.Tests
                 ToolStrip toolbar = mdi.Controls.OfType<ToolStrip>().Single();
                 Assert.Equal(new[] { "Manage devices", "", "About" }, toolbar.Items.Cast<ToolStripItem>().Select(i => i.Text ?? "").ToArray());
 
-                AboutBox1 shown = null;
-                Timer closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    shown = Application.OpenForms.OfType<AboutBox1>().FirstOrDefault();
-                    if (shown != null) { closer.Stop(); shown.Close(); }
-                };
-                closer.Start();
-                toolbar.Items.Cast<ToolStripItem>().Single(i => i.Text == "About").PerformClick();
+                AboutBox1 shown = StandIn.WhileModal<AboutBox1>(toolbar.Items.Cast<ToolStripItem>().Single(i => i.Text == "About").PerformClick, f => f.Close());
                 Assert.NotNull(shown);
                 Assert.Contains(shown.Controls.OfType<Label>(), l => l.Text == "Version " + typeof(MDIFrm).Assembly.GetName().Version);
                 mdi.Close();

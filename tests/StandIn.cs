@@ -48,6 +48,25 @@ namespace Network_Application.Tests
             return dev;
         }
 
+        /// <summary>
+        /// Runs open, which shows a T with ShowDialog, and calls inside on that T while it is modal;
+        /// returns the T that was shown.
+        /// </summary>
+        public static T WhileModal<T>(Action open, Action<T> inside) where T : Form
+        {
+            T shown = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                shown = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (shown != null) { timer.Stop(); inside(shown); }
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            return shown;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
