@@ -187,7 +187,8 @@ namespace Network_Application
 
 
         /// <summary>
-        /// Sends one request and waits for a reply of up to 16 bytes, which is TEMMsg.MaxMsgLength.
+        /// Sends one request and waits for a reply of up to 17 bytes: the length byte, then up to
+        /// TEMMsg.MaxMsgLength bytes.
         /// A timeout or socket error counts as a communication error and leaves RxMsg empty.
         /// </summary>
         private void SendMsg(TEMRQueueItem item)
@@ -197,7 +198,7 @@ namespace Network_Application
             try
             {
                 SocketWorker.Send(ConnMsg); //send data to send
-                byte[] RxBuffer = new byte[16]; //recieve data from our previous send
+                byte[] RxBuffer = new byte[TEMMsg.MaxMsgLength + 1]; //recieve data from our previous send
                 int RxDatasize = SocketWorker.Receive(RxBuffer);
                 if (RxDatasize > 0)
                 {
@@ -219,6 +220,9 @@ namespace Network_Application
             // Clearing the error count here gives each new connection a fresh allowance of
             // MaxCommunicationErrors.
             CommunicationErrors = 0;
+            // The socket of the last attempt is closed before a new one replaces it.
+            if (SocketWorker != null)
+                SocketWorker.Close();
             SocketWorker = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.IP);
             // A reply timeout of 1000 ms limits how long SendMsg and EMReadConfig block on a
             // silent module.
@@ -436,7 +440,7 @@ namespace Network_Application
         public bool SetBytes(byte[] buffer) //supercedes all, no incomplete msgs
         {
             // Rejects a length byte outside 1..16 and leaves the message unchanged. A length of 16
-            // would need 17 bytes, which is more than the 16-byte receive buffer holds.
+            // needs 17 bytes, which the receive buffer holds.
             if (buffer[0] >= MinMsgLength && buffer[0] <= MaxMsgLength)
             {
                 this._Length = buffer[0];

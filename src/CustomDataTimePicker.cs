@@ -77,7 +77,10 @@ namespace Network_Application
             if (m.Msg == WM_ERASEBKGND)
             {
                 System.Drawing.Graphics g = System.Drawing.Graphics.FromHdc(m.WParam);
-                g.FillRectangle(new SolidBrush(this.BackColor), this.ClientRectangle);
+                using (SolidBrush brush = new SolidBrush(this.BackColor))
+                {
+                    g.FillRectangle(brush, this.ClientRectangle);
+                }
                 g.Dispose();
             }
             else

@@ -13,6 +13,10 @@ namespace Network_Application
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                UpdateLedEvent -= new UpdateLedEventHandler(UpdateLed_Event);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

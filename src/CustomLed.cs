@@ -33,8 +33,7 @@ namespace Network_Application
             this.Width = 7;
             this.Height = 7;
             this.Image = OffImage;
-            // Each LED joins the shared static event; handlers are added here and never removed,
-            // so the event keeps a reference to every LED that was created.
+            // Each LED joins the shared static event here and leaves it when disposed.
             UpdateLedEvent += new UpdateLedEventHandler(UpdateLed_Event);
         }
         private void UpdateLed_Event(bool LedOn)

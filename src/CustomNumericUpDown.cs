@@ -96,10 +96,10 @@ namespace Network_Application
                 if (_EditMode)
                 {
                     base.ReadOnly = false;
-                    // The current colour is saved on each switch into edit mode. Setting EditMode
-                    // true twice saves the edit colour itself, so leaving edit mode no longer
-                    // restores the original.
-                    _oldBackColor = this.BackColor;
+                    // The current colour is saved on a switch into edit mode; the edit colour
+                    // itself is not saved, so leaving edit mode restores the original.
+                    if (this.BackColor != _EditBackColor)
+                        _oldBackColor = this.BackColor;
                     this.BackColor = _EditBackColor;
                 }
                 else

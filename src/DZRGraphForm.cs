@@ -41,7 +41,7 @@ namespace Network_Application
 		{
 			string selectedYear = "";
 			if (this.yearCb.SelectedIndex >= 0)
-				this.yearCb.SelectedItem.ToString();
+				selectedYear = this.yearCb.SelectedItem.ToString();
 
 			this.yearCb.Items.Clear();
 			foreach (string month in _log.GetYears())
@@ -59,7 +59,7 @@ namespace Network_Application
 			string selectedMonth = "";
 
 			if (this.monthCb.SelectedIndex >= 0)
-				this.monthCb.SelectedItem.ToString();
+				selectedMonth = this.monthCb.SelectedItem.ToString();
 
 			this.monthCb.Items.Clear();
 
@@ -68,9 +68,9 @@ namespace Network_Application
 				foreach (string month in _log.GetMonths(this.yearCb.SelectedItem.ToString()))
 					this.monthCb.Items.Add(month);
 
-                // Picks the last month listed; an empty list leaves no selection, so DrawGraph
-                // returns early.
-                if (selectedMonth == "")
+                // Keeps the month shown before if the year has it, else picks the last month
+                // listed; an empty list leaves no selection, so DrawGraph returns early.
+                if (selectedMonth == "" || this.monthCb.FindString(selectedMonth) < 0)
                     this.monthCb.SelectedIndex = this.monthCb.Items.Count - 1;
                 else
                     this.monthCb.SelectedIndex = this.monthCb.FindString(selectedMonth);
@@ -113,6 +113,13 @@ namespace Network_Application
 					s.BorderWidth = 2;
 				}
 			}
+			// Series made anew follow their check boxes.
+			sens1rhCbx_CheckedChanged(this, EventArgs.Empty);
+			sens1tempCbx_CheckedChanged(this, EventArgs.Empty);
+			sens2rhCbx_CheckedChanged(this, EventArgs.Empty);
+			sens2tempCbx_CheckedChanged(this, EventArgs.Empty);
+			output1Cbx_CheckedChanged(this, EventArgs.Empty);
+			output2Cbx_CheckedChanged(this, EventArgs.Empty);
 
 			foreach (DataRow row in dataTable.Rows)
                 AddDataRow(row.ItemArray); 
@@ -185,36 +192,43 @@ namespace Network_Application
         }
 
         /// <summary>
-        /// Each check box maps to a series index that must follow DrawGraph's creation order.
+        /// Each check box maps to a series index that must follow DrawGraph's creation order. Before
+        /// any series is drawn there is nothing to show or hide.
         /// </summary>
         private void sens1rhCbx_CheckedChanged(object sender, EventArgs e)
         {
-            this.graph.Series[0].Enabled = sens1rhCbx.Checked;
+            if (this.graph.Series.Count > 0)
+                this.graph.Series[0].Enabled = sens1rhCbx.Checked;
         }
 
         private void sens1tempCbx_CheckedChanged(object sender, EventArgs e)
         {
-            this.graph.Series[1].Enabled = sens1tempCbx.Checked;
+            if (this.graph.Series.Count > 1)
+                this.graph.Series[1].Enabled = sens1tempCbx.Checked;
         }
 
         private void sens2rhCbx_CheckedChanged(object sender, EventArgs e)
         {
-            this.graph.Series[2].Enabled = sens2rhCbx.Checked;
+            if (this.graph.Series.Count > 2)
+                this.graph.Series[2].Enabled = sens2rhCbx.Checked;
         }
 
         private void sens2tempCbx_CheckedChanged(object sender, EventArgs e)
         {
-            this.graph.Series[3].Enabled = sens2tempCbx.Checked;
+            if (this.graph.Series.Count > 3)
+                this.graph.Series[3].Enabled = sens2tempCbx.Checked;
         }
 
         private void output1Cbx_CheckedChanged(object sender, EventArgs e)
         {
-            this.graph.Series[4].Enabled = output1Cbx.Checked;
+            if (this.graph.Series.Count > 4)
+                this.graph.Series[4].Enabled = output1Cbx.Checked;
         }
 
         private void output2Cbx_CheckedChanged(object sender, EventArgs e)
         {
-            this.graph.Series[5].Enabled = output2Cbx.Checked;
+            if (this.graph.Series.Count > 5)
+                this.graph.Series[5].Enabled = output2Cbx.Checked;
         }
 
 

@@ -28,6 +28,7 @@ namespace Network_Application
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DZRv2Frm));
             this.LcdDoubleHygro = new System.Windows.Forms.Panel();
             this.LcdH2TxtLb = new System.Windows.Forms.Label();

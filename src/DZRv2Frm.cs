@@ -28,7 +28,8 @@ namespace Network_Application
             
             this.Text = Device.EM.NetBIOSName;
 
-            System.Windows.Forms.Timer guiTimer = new System.Windows.Forms.Timer();
+            // Both timers belong to the window's components, so they stop when it is disposed.
+            System.Windows.Forms.Timer guiTimer = new System.Windows.Forms.Timer(components);
             guiTimer.Interval = 100;
             guiTimer.Tick += new System.EventHandler(this.UpdateGUI_Tick);
             guiTimer.Start();
@@ -44,7 +45,7 @@ namespace Network_Application
             Log.AddField("Output 2 capacity", typeof(float), 1);
 
 
-            System.Windows.Forms.Timer logTimer = new System.Windows.Forms.Timer();
+            System.Windows.Forms.Timer logTimer = new System.Windows.Forms.Timer(components);
             // LogInterval is read once, here, and taken to be in seconds; a value of zero or less
             // makes the Timer throw when Interval is set.
             logTimer.Interval = Device.LogInterval * 1000;

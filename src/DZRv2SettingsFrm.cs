@@ -105,6 +105,8 @@ namespace Network_Application
                 {
                     if (InvokeRequired)
                         BeginInvoke(new DelegateStandardPattern(SettingUpdateCallback), Setting);
+                    else
+                        SettingUpdateCallback(Setting);
                 }
 
                 /// <summary>

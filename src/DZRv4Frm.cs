@@ -91,8 +91,9 @@ namespace Network_Application
             // Refresh netbios name
             this.RefreshNetBIOS();
 
-            // Create a timer with a 100 ms interval.
-            System.Windows.Forms.Timer aTimer = new System.Windows.Forms.Timer();
+            // Create a timer with a 100 ms interval. Both timers belong to the window's components,
+            // so they stop when it is disposed.
+            System.Windows.Forms.Timer aTimer = new System.Windows.Forms.Timer(components);
             aTimer.Interval = 100;
             aTimer.Tick += new EventHandler(UpdateGUI_Tick);
             aTimer.Start();
@@ -109,7 +110,7 @@ namespace Network_Application
             Log.AddField("Output 2 capacity", typeof(System.Single), 1);
 
             // Create a timer with an interval of Device.LogInterval seconds
-            System.Windows.Forms.Timer LogTimer = new System.Windows.Forms.Timer();
+            System.Windows.Forms.Timer LogTimer = new System.Windows.Forms.Timer(components);
             // LogInterval is in seconds and the timer takes milliseconds. A result of 0 would be
             // rejected by the WinForms Timer.
             LogTimer.Interval = Convert.ToInt32(Device.LogInterval) * 1000;
@@ -754,6 +755,7 @@ namespace Network_Application
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DZRv4Frm));
             this.infoBtn = new System.Windows.Forms.Button();
             this.settingsBtn = new System.Windows.Forms.Button();

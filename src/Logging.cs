@@ -11,6 +11,7 @@ namespace Network_Application
         
         private char FieldSeparator = '\t';
         private volatile bool FileOpen;
+        private readonly object FileOpenLock = new object();
         
         private string _DeviceIdentifier;
 
@@ -53,7 +54,7 @@ namespace Network_Application
             // any error.
             if (Fields.Count != Values.Count()) return;
             
-            System.IO.StreamWriter Sw;
+            System.IO.StreamWriter Sw = null;
             System.Text.StringBuilder Sb;
             
             // One file per device per month, for example "<id>-2024-03.txt". A write after the
@@ -61,76 +62,87 @@ namespace Network_Application
             string FilePath = System.Windows.Forms.Application.LocalUserAppDataPath + "\\" + LogDataFolder + "\\" + _DeviceIdentifier + "-" + DateTime.Now.ToString("yyyy-MM") + ".txt";
             
             // Spin-waits so that only one writer touches the file at a time within this instance.
-            // The check and the set are two separate steps, so two threads can both pass.
-            while (FileOpen)
+            // The check and the set are taken together under a lock, so only one thread passes.
+            lock (FileOpenLock)
             {
-                System.Threading.Thread.Sleep(10);
-            }
-            FileOpen = true;
-            // The header row is written only when the file is created. Adding fields later does
-            // not change the header of an existing file.
-            if (!System.IO.File.Exists(FilePath))
-            {
-                Sw = System.IO.File.CreateText(FilePath);
-                Sb = new System.Text.StringBuilder();
-                
-                foreach (Field f in Fields)
+                while (FileOpen)
                 {
-                    if (Sb.Length > 0)
+                    System.Threading.Thread.Sleep(10);
+                }
+                FileOpen = true;
+            }
+            try
+            {
+                // The header row is written only when the file is created. Adding fields later does
+                // not change the header of an existing file.
+                if (!System.IO.File.Exists(FilePath))
+                {
+                    Sw = System.IO.File.CreateText(FilePath);
+                    Sb = new System.Text.StringBuilder();
+                
+                    foreach (Field f in Fields)
+                    {
+                        if (Sb.Length > 0)
+                        {
+                            Sb.Append(FieldSeparator);
+                        }
+                        Sb.Append(f.Name);
+                    }
+                    Sw.WriteLine(Sb.ToString());
+                }
+                else
+                {    
+                    Sw = System.IO.File.AppendText(FilePath);   
+                }
+            
+                Sb = new System.Text.StringBuilder();
+            
+                for (int i = 0; i < Fields.Count(); i++)
+                {
+                    if (i > 0)
                     {
                         Sb.Append(FieldSeparator);
                     }
-                    Sb.Append(f.Name);
+
+                    // A value is written only when both its declared type and its runtime type match.
+                    // On a mismatch the cell stays empty but the separator is kept, so the columns
+                    // stay aligned.
+                    if (Fields[i].DataType == typeof(DateTime) && Values[i].GetType() == typeof(DateTime))
+                    {
+                        Sb.Append(((DateTime)Values[i]).ToString("yyyy-MM-dd HH:mm:ss"));
+                    }
+                    else if (Fields[i].DataType == typeof(bool) && Values[i].GetType() == typeof(bool))
+                    {
+                        Sb.Append(((bool)Values[i]).ToString());
+                    }
+                    else if (Fields[i].DataType == typeof(float) && Values[i].GetType() == typeof(float))
+                    {
+                        // Floats are written with one or two decimals, for example 3.14159 becomes
+                        // "3.14" and 2 becomes "2.0". Formatting uses the current culture, which
+                        // ReadLog also parses with.
+                        Sb.Append(((float)Values[i]).ToString("0.0#"));
+                    }                
                 }
                 Sw.WriteLine(Sb.ToString());
+
+                //Update graph
+                if (GraphUpdateEvent != null)
+                {
+                    // Raised while the file is still open and FileOpen is still set. A handler that
+                    // writes to this log would spin forever.
+                    GraphUpdateEvent(Values);
+                }
             }
-            else
-            {    
-                Sw = System.IO.File.AppendText(FilePath);   
-            }
-            
-            Sb = new System.Text.StringBuilder();
-            
-            for (int i = 0; i < Fields.Count(); i++)
+            finally
             {
-                if (i > 0)
+                // Closed and released even when a value or the graph handler throws, so later
+                // writes are not blocked.
+                if (Sw != null)
                 {
-                    Sb.Append(FieldSeparator);
+                    Sw.Close();
                 }
-
-                // A value is written only when both its declared type and its runtime type match.
-                // On a mismatch the cell stays empty but the separator is kept, so the columns
-                // stay aligned.
-                if (Fields[i].DataType == typeof(DateTime) && Values[i].GetType() == typeof(DateTime))
-                {
-                    Sb.Append(((DateTime)Values[i]).ToString("yyyy-MM-dd HH:mm:ss"));
-                }
-                else if (Fields[i].DataType == typeof(bool) && Values[i].GetType() == typeof(bool))
-                {
-                    Sb.Append(((bool)Values[i]).ToString());
-                }
-                else if (Fields[i].DataType == typeof(float) && Values[i].GetType() == typeof(float))
-                {
-                    // Floats are written with one or two decimals, for example 3.14159 becomes
-                    // "3.14" and 2 becomes "2.0". Formatting uses the current culture, which
-                    // ReadLog also parses with.
-                    Sb.Append(((float)Values[i]).ToString("0.0#"));
-                }                
+                FileOpen = false;
             }
-            Sw.WriteLine(Sb.ToString());
-
-            //Update graph
-            if (GraphUpdateEvent != null)
-            {
-                // Raised while the file is still open and FileOpen is still set. A handler that
-                // writes to this log would spin forever.
-                GraphUpdateEvent(Values);
-            }
-
-            // If anything above throws, the writer is not closed and FileOpen stays true, which
-            // blocks every later write.
-            Sw.Close();
-            FileOpen = false;
         }
         
         private static System.Collections.Generic.IEnumerable<string> ReadAsLines(string filename)

@@ -164,7 +164,7 @@ namespace Network_Application
 		#region AutoDiscovery UDP client
 		public void UpdateDiscoveryWorker()
 		{
-			UdpState State;
+			UdpState State = new UdpState();
 			byte[] sendBuf = Encoding.ASCII.GetBytes("Discovery: Who is out there?");
 			IPEndPoint ep;
 
@@ -181,6 +181,8 @@ namespace Network_Application
 			}
 			catch
 			{
+				if (State.UDPClient != null)
+					State.UDPClient.Close();
 				System.Windows.Forms.MessageBox.Show("Not able to listen to UDP port " + AnnouncePort.ToString() + " for devices on the network.\nAutomatic discovery not possible.");
 				return;
 			}

@@ -92,7 +92,10 @@ namespace Network_Application
 					MessageBox.Show("Unable to save information.");
 				}
 			}
-			catch { }
+			catch
+			{
+				MessageBox.Show("Unable to save information.");
+			}
 
 		}
 

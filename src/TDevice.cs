@@ -146,9 +146,11 @@ namespace Network_Application
             return EM.AddLowPriorityMsgToQueue(Item);
         }
 
+        private System.Timers.Timer UpdateSettingsTimer;
+        private System.Timers.Timer GenericDeviceTimer;
+
         /// <summary>
-        /// Neither timer is stored, so Dispose does not stop them and their callbacks keep running
-        /// on thread-pool threads.
+        /// Both timers are kept, so Dispose stops them; their callbacks run on thread-pool threads.
         /// </summary>
         public TDevice( TDeviceList DeviceList)
         {
@@ -157,13 +159,13 @@ namespace Network_Application
             _EM = new TEthernetModule(this);
             
             //Setting refresh task
-            System.Timers.Timer UpdateSettingsTimer = new System.Timers.Timer();
+            UpdateSettingsTimer = new System.Timers.Timer();
             UpdateSettingsTimer.Interval = 10;
             UpdateSettingsTimer.Elapsed += new System.Timers.ElapsedEventHandler(UpdateSettingsTask);
             UpdateSettingsTimer.Enabled = true;
 
             //Generic Device Task
-            System.Timers.Timer GenericDeviceTimer = new System.Timers.Timer();
+            GenericDeviceTimer = new System.Timers.Timer();
             GenericDeviceTimer.Interval = 50;
             GenericDeviceTimer.Elapsed += new System.Timers.ElapsedEventHandler(GenericDeviceTask);
             GenericDeviceTimer.Enabled = true;
@@ -210,102 +212,108 @@ namespace Network_Application
 
         #region "Device State Machine"
 
+        private readonly object GenericDeviceTaskLock = new object();
         /// <summary>
         /// Runs every 50 ms. Each tick advances at most one state, and listeners are notified only
         /// when the state changes.
         /// </summary>
         private void GenericDeviceTask(object source, ElapsedEventArgs e)
         {//device state machine
-            TDeviceState lastState = _DeviceState;
-            switch (_DeviceState)
+            // A tick that fires while the last one still runs (ReadInfo blocks for up to about
+            // 100 ms) waits for it, so the info read never runs twice at once.
+            lock (GenericDeviceTaskLock)
             {
-                case TDeviceState.NOT_CONNECTED:
-                    {
-                        // Moves on without waiting; the CONNECTING state then waits for the
-                        // module.
-                        _DeviceState = TDeviceState.CONNECTING; //change state regardless
-                        break;
-                    }
-                case TDeviceState.CONNECTING:
-                    {
-                        //change to next state if EM is ready
-                        if (_EM.State == TEMState.CONNECTED)
+                TDeviceState lastState = _DeviceState;
+                switch (_DeviceState)
+                {
+                    case TDeviceState.NOT_CONNECTED:
                         {
-                            _DeviceState = TDeviceState.LOAD_DEVICE_INFO;
+                            // Moves on without waiting; the CONNECTING state then waits for the
+                            // module.
+                            _DeviceState = TDeviceState.CONNECTING; //change state regardless
+                            break;
                         }
-                        break;
-                    }
-                case TDeviceState.LOAD_DEVICE_INFO:
-                    {
-                        // ReadInfo blocks this timer thread for up to about 100 ms.
-                        switch (ReadInfo())
+                    case TDeviceState.CONNECTING:
                         {
-                            case ReadInfoStatus.UNSUPPORTED_VERSION:
-                                {
-                                    _DeviceState = TDeviceState.UNSUPPORTED_DEVICE_VERSION;
-                                    break;
-                                }
-                            case ReadInfoStatus.TIMEOUT:
-                                {
-                                    _DeviceState = TDeviceState.UNKNOWN_DEVICE;
-                                    break;
-                                }
-                            case ReadInfoStatus.OK:
-                                {
-                                    _DeviceState = TDeviceState.LOAD_SETTINGS;
-                                    break;
-                                }
+                            //change to next state if EM is ready
+                            if (_EM.State == TEMState.CONNECTED)
+                            {
+                                _DeviceState = TDeviceState.LOAD_DEVICE_INFO;
+                            }
+                            break;
                         }
-                        // A lost connection overrides the result of the info read, so the device
-                        // starts connecting again.
-                        if (_EM.State != TEMState.CONNECTED)
+                    case TDeviceState.LOAD_DEVICE_INFO:
                         {
-                            _DeviceState = TDeviceState.CONNECTING;
+                            // ReadInfo blocks this timer thread for up to about 100 ms.
+                            switch (ReadInfo())
+                            {
+                                case ReadInfoStatus.UNSUPPORTED_VERSION:
+                                    {
+                                        _DeviceState = TDeviceState.UNSUPPORTED_DEVICE_VERSION;
+                                        break;
+                                    }
+                                case ReadInfoStatus.TIMEOUT:
+                                    {
+                                        _DeviceState = TDeviceState.UNKNOWN_DEVICE;
+                                        break;
+                                    }
+                                case ReadInfoStatus.OK:
+                                    {
+                                        _DeviceState = TDeviceState.LOAD_SETTINGS;
+                                        break;
+                                    }
+                            }
+                            // A lost connection overrides the result of the info read, so the device
+                            // starts connecting again.
+                            if (_EM.State != TEMState.CONNECTED)
+                            {
+                                _DeviceState = TDeviceState.CONNECTING;
+                            }
+                            break;
                         }
-                        break;
-                    }
-                case TDeviceState.LOAD_SETTINGS:
-                    {
-                        //once all settings have been loaded, it goes to CONNECTED state
-                        if (_Settings.IsInitialised() == 100)
+                    case TDeviceState.LOAD_SETTINGS:
                         {
-                            _DeviceState = TDeviceState.CONNECTED;
+                            //once all settings have been loaded, it goes to CONNECTED state
+                            if (_Settings.IsInitialised() == 100)
+                            {
+                                _DeviceState = TDeviceState.CONNECTED;
+                            }
+                            if (_EM.State != TEMState.CONNECTED)
+                            {
+                                _DeviceState = TDeviceState.CONNECTING;
+                            }
+                            break;
                         }
-                        if (_EM.State != TEMState.CONNECTED)
+                    case TDeviceState.CONNECTED:
                         {
-                            _DeviceState = TDeviceState.CONNECTING;
-                        }
-                        break;
-                    }
-                case TDeviceState.CONNECTED:
-                    {
-                        //if connection drops, it goes back to connecting state
-                        if (_EM.State != TEMState.CONNECTED)
-                        {
-                            _DeviceState = TDeviceState.CONNECTING;
-                        }
+                            //if connection drops, it goes back to connecting state
+                            if (_EM.State != TEMState.CONNECTED)
+                            {
+                                _DeviceState = TDeviceState.CONNECTING;
+                            }
 
-                        break;
-                    }
-                case TDeviceState.UNKNOWN_DEVICE:
-                    {
-                        //if connection drops, it goes back to connecting state
-                        if (_EM.State != TEMState.CONNECTED)
-                        {
-                            _DeviceState = TDeviceState.CONNECTING;
+                            break;
                         }
-                        break;
-                    }
-                // A terminal state: the device never leaves it, even if the connection drops.
-                case TDeviceState.UNSUPPORTED_DEVICE_VERSION:
-                    {
-                        break;
-                    }
-            }
+                    case TDeviceState.UNKNOWN_DEVICE:
+                        {
+                            //if connection drops, it goes back to connecting state
+                            if (_EM.State != TEMState.CONNECTED)
+                            {
+                                _DeviceState = TDeviceState.CONNECTING;
+                            }
+                            break;
+                        }
+                    // A terminal state: the device never leaves it, even if the connection drops.
+                    case TDeviceState.UNSUPPORTED_DEVICE_VERSION:
+                        {
+                            break;
+                        }
+                }
 
-            if (lastState != _DeviceState)
-            {
-                _DeviceList.DeviceStateChangedEvent(this);
+                if (lastState != _DeviceState)
+                {
+                    _DeviceList.DeviceStateChangedEvent(this);
+                }
             }
         }
         
@@ -400,81 +408,93 @@ namespace Network_Application
 
         private int UpdateSettingsIndex; //index of setting being updated
         private int UpdateRefreshCounter;
+        private readonly object UpdateSettingsTaskLock = new object();
         /// <summary>
         /// Walks the settings and queues at most one request per call. Settings not yet initialised
         /// get a full read, and the rest are refreshed every UpdateInterval passes of the list.
         /// </summary>
         private void UpdateSettingsTask(object source, ElapsedEventArgs e)
         {
-            if ((Settings == null) || (Settings.Items.Count == 0))
+            // A tick that fires while the last one still runs waits for it, so the shared index
+            // is checked and used by one tick at a time.
+            lock (UpdateSettingsTaskLock)
             {
-                return;
-            }
-
-            bool bWait = false;
-            //settings get updated every 10ms
-            while (bWait == false)
-            {
-                // Wrapping to the start completes one pass, which raises SettingListUpdated.
-                if (UpdateSettingsIndex >= Settings.Items.Count)
+                // The table is taken once, so a reconnect that builds a new one does not swap it
+                // under this pass; an index past the end of the new table wraps below.
+                TSettings Settings = _Settings;
+                if ((Settings == null) || (Settings.Items.Count == 0))
                 {
-                    UpdateSettingsIndex = 0;
-                    UpdateRefreshCounter++; //loop setting refresh counter
-                    if (SettingListUpdated != null)
-                        SettingListUpdated();
+                    return;
                 }
 
-                // An interval of 0 or less means the setting is never polled.
-                if (Settings.Items[UpdateSettingsIndex].UpdateInterval > 0)
+                bool bWait = false;
+                // At most one pass of the list per tick, so a table in which no setting is polled
+                // does not keep this thread spinning.
+                int Visited = 0;
+                //settings get updated every 10ms
+                while (bWait == false && Visited++ < Settings.Items.Count)
                 {
-                    if (!Settings.Items[UpdateSettingsIndex].IsIntialised)
+                    // Wrapping to the start completes one pass, which raises SettingListUpdated.
+                    if (UpdateSettingsIndex >= Settings.Items.Count)
                     {
-                        //Send TCP command
-                        TEMRQueueItem Item = new TEMRQueueItem();
-                        Item.TxMsg = new TEMMsg();
-                        Item.TxMsg.CMD = TCommands.CMD_DEV_RD_SETTING_FULL;
-                        Item.TxMsg.Payload = new byte[2];
-                        Item.TxMsg.Payload[0] = (byte)(UpdateSettingsIndex >> 8);
-                        Item.TxMsg.Payload[1] = (byte)(UpdateSettingsIndex);
-                        Item.ItemProcessedEvent += new ItemProcessedEventHandler(UpdateSettingsFullCallback);
-
-                        //check that queue is available and message is added
-                        if (EM.AddLowPriorityMsgToQueue(Item) == true)
-                        {
-                            // The index advances only when the queue accepted the message;
-                            // otherwise the same setting is retried on the next tick.
-                            UpdateSettingsIndex++;
-                        }
-                        bWait = true; //exit loop here to delay next message
+                        UpdateSettingsIndex = 0;
+                        UpdateRefreshCounter++; //loop setting refresh counter
+                        if (SettingListUpdated != null)
+                            SettingListUpdated();
                     }
 
-                    else if ((UpdateRefreshCounter % Settings.Items[UpdateSettingsIndex].UpdateInterval) == 0)
+                    // An interval of 0 or less means the setting is never polled.
+                    if (Settings.Items[UpdateSettingsIndex].UpdateInterval > 0)
                     {
-                        //Send TCP command
-                        TEMRQueueItem Item = new TEMRQueueItem();
-                        Item.TxMsg = new TEMMsg();
-                        Item.TxMsg.CMD = TCommands.CMD_DEV_RD_SETTING_VALUE;
-                        Item.TxMsg.Payload = new byte[2];
-                        Item.TxMsg.Payload[0] = (byte)(UpdateSettingsIndex >> 8);
-                        Item.TxMsg.Payload[1] = (byte)(UpdateSettingsIndex);
-                        Item.ItemProcessedEvent += new ItemProcessedEventHandler(UpdateSettingsCallback);
+                        if (!Settings.Items[UpdateSettingsIndex].IsIntialised)
+                        {
+                            //Send TCP command
+                            TEMRQueueItem Item = new TEMRQueueItem();
+                            Item.TxMsg = new TEMMsg();
+                            Item.TxMsg.CMD = TCommands.CMD_DEV_RD_SETTING_FULL;
+                            Item.TxMsg.Payload = new byte[2];
+                            Item.TxMsg.Payload[0] = (byte)(UpdateSettingsIndex >> 8);
+                            Item.TxMsg.Payload[1] = (byte)(UpdateSettingsIndex);
+                            Item.ItemProcessedEvent += new ItemProcessedEventHandler(UpdateSettingsFullCallback);
 
-                        //check that queue is available and message is added
-                        if (EM.AddLowPriorityMsgToQueue(Item) == true)
+                            //check that queue is available and message is added
+                            if (EM.AddLowPriorityMsgToQueue(Item) == true)
+                            {
+                                // The index advances only when the queue accepted the message;
+                                // otherwise the same setting is retried on the next tick.
+                                UpdateSettingsIndex++;
+                            }
+                            bWait = true; //exit loop here to delay next message
+                        }
+
+                        else if ((UpdateRefreshCounter % Settings.Items[UpdateSettingsIndex].UpdateInterval) == 0)
+                        {
+                            //Send TCP command
+                            TEMRQueueItem Item = new TEMRQueueItem();
+                            Item.TxMsg = new TEMMsg();
+                            Item.TxMsg.CMD = TCommands.CMD_DEV_RD_SETTING_VALUE;
+                            Item.TxMsg.Payload = new byte[2];
+                            Item.TxMsg.Payload[0] = (byte)(UpdateSettingsIndex >> 8);
+                            Item.TxMsg.Payload[1] = (byte)(UpdateSettingsIndex);
+                            Item.ItemProcessedEvent += new ItemProcessedEventHandler(UpdateSettingsCallback);
+
+                            //check that queue is available and message is added
+                            if (EM.AddLowPriorityMsgToQueue(Item) == true)
+                            {
+                                UpdateSettingsIndex++;
+                            }
+                            bWait = true; //exit loop here to delay next message
+                        }
+
+                        else //setting doesn't need to be updated at that time
                         {
                             UpdateSettingsIndex++;
                         }
-                        bWait = true; //exit loop here to delay next message
                     }
-
-                    else //setting doesn't need to be updated at that time
+                    else //don't update this setting
                     {
                         UpdateSettingsIndex++;
                     }
-                }
-                else //don't update this setting
-                {
-                    UpdateSettingsIndex++;
                 }
             }
         }
@@ -577,6 +597,8 @@ namespace Network_Application
         
         public void Dispose()
         {
+            UpdateSettingsTimer.Dispose();
+            GenericDeviceTimer.Dispose();
             EM.Dispose();
         }
     }

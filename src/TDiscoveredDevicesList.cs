@@ -23,14 +23,17 @@ namespace Network_Application
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread. If the list changes during the loop, the foreach throws
-        /// InvalidOperationException.
+        /// Runs on a thread-pool thread. The list is locked while it counts, as it is while a device
+        /// is added or updated and while it is cleared, so neither changes it during the loop.
         /// </summary>
         private void myUpdateTask(object source, ElapsedEventArgs e)
         {
-            foreach (TDiscoveredDevice device in _arDiscoveredDevices)
+            lock (_arDiscoveredDevices.SyncRoot)
             {
-                device.NoCommunicationTimer++;
+                foreach (TDiscoveredDevice device in _arDiscoveredDevices)
+                {
+                    device.NoCommunicationTimer++;
+                }
             }
         }
 
@@ -72,25 +75,28 @@ namespace Network_Application
             TDiscoveredDevice device;
             IPAddress newip = IPAddress.Parse(ip);
             
-            device = _FindDevice(mac);
+            lock (_arDiscoveredDevices.SyncRoot)
+            {
+                device = _FindDevice(mac);
             
-            if (device == null)
-            {//create new device
-                _arDiscoveredDevices.Add(new TDiscoveredDevice(mac, newip, netbios));
-                return true;
-            }
-            else
-            {//device already in list
-
-                // IPAddress does not overload !=, so this compares references and always reassigns
-                // the freshly parsed address.
-                if (device.Ip != newip)
-                {
-                    device.Ip = newip;
+                if (device == null)
+                {//create new device
+                    _arDiscoveredDevices.Add(new TDiscoveredDevice(mac, newip, netbios));
+                    return true;
                 }
-                device.Netbios = netbios;
-                device.NoCommunicationTimer = 0;
-                return false;
+                else
+                {//device already in list
+
+                    // IPAddress does not overload !=, so this compares references and always
+                    // reassigns the freshly parsed address.
+                    if (device.Ip != newip)
+                    {
+                        device.Ip = newip;
+                    }
+                    device.Netbios = netbios;
+                    device.NoCommunicationTimer = 0;
+                    return false;
+                }
             }
         }
 
@@ -134,7 +140,10 @@ namespace Network_Application
 
         public void Clear()
         {
-            _arDiscoveredDevices.Clear();
+            lock (_arDiscoveredDevices.SyncRoot)
+            {
+                _arDiscoveredDevices.Clear();
+            }
         }
     }
     

@@ -202,15 +202,25 @@ namespace Network_Application.Tests
         public void LogTimerWritesARowPerIntervalWhileConnected()
         {
             TDeviceList list = new TDeviceList();
-            TDevice dev = StandIn.Connected(list, StandIn.V2);
-            dev.LogInterval = 1;
-            using (DZRv2Frm window = new DZRv2Frm(dev))
+            DateTime now = DateTime.Now;
+            foreach (SimulatedDevice device in new[] { StandIn.V2, StandIn.V4 })
             {
-                DateTime now = DateTime.Now;
-                int before = RowCount(window.Log, now);
-                Assert.True(StandIn.WaitFor(() => RowCount(window.Log, now) >= before + 2, 10000));
+                TDevice dev = StandIn.Connected(list, device);
+                dev.LogInterval = 1;
+                Logging log;
+                using (DeviceForm window = list.GetDeviceForm(dev))
+                {
+                    log = window.Log;
+                    int before = RowCount(log, now);
+                    Assert.True(StandIn.WaitFor(() => RowCount(log, now) >= before + 2, 10000));
+                }
+
+                // A closed window logs no more rows.
+                int closed = RowCount(log, now);
+                StandIn.WaitFor(() => false, 2500);
+                Assert.Equal(closed, RowCount(log, now));
+                dev.Dispose();
             }
-            dev.Dispose();
         }
 
         private static int RowCount(Logging log, DateTime month)

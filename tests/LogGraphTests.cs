@@ -54,8 +54,17 @@ namespace Network_Application.Tests
             log.WriteLog(Row(time, true, 45.5f));
             log.WriteLog(time, false, 1f);
             log.WriteLog(Row(time.AddMinutes(1), false, 50.25f));
+
+            // A row with a missing value fails alone; the file is released for the rows after it.
+            object[] missing = Row(time, false, 1f);
+            missing[3] = null;
+            Assert.Throws<NullReferenceException>(() => log.WriteLog(missing));
+            System.Threading.Thread next = new System.Threading.Thread(() => log.WriteLog(Row(time, false, 1f))) { IsBackground = true };
+            next.Start();
+            Assert.True(next.Join(5000));
+
             System.Data.DataTable table = log.ReadLog(month.Substring(0, 4), month.Substring(5));
-            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(3, table.Rows.Count);
             Assert.Equal(new object[] { time, true, 45.5f, 46.5f, 47.5f, 48.5f, 49.5f, 50.5f }, table.Rows[0].ItemArray);
             Assert.Equal(50.25f, table.Rows[1][2]);
             Assert.Null(log.ReadLog("1999", "01"));
@@ -70,6 +79,14 @@ namespace Network_Application.Tests
         public void GraphDrawsTheNewestMonthAndAppendsLiveRows()
         {
             Logging log = NewLog();
+
+            // With nothing logged yet there are no series, and the check boxes have none to hide.
+            DZRGraphForm empty = new DZRGraphForm(log);
+            empty.Show();
+            StandIn.Find<CheckBox>(empty, "sens1rhCbx").Checked = false;
+            Assert.Empty(StandIn.Find<Chart>(empty, "graph").Series);
+            empty.Close();
+
             WriteOldMonth("2025-03", "2025-03-01 10:00:00\tTrue\t1.0\t2.0\t3.0\t4.0\t5.0\t6.0");
             WriteOldMonth("2025-04");
             log.WriteLog(Row(DateTime.Now.AddMinutes(-2), true, 40f));
@@ -97,10 +114,11 @@ namespace Network_Application.Tests
                 HitTestResult[] hits = chart.HitTest((int)area.AxisX.ValueToPixelPosition(last.XValue), (int)area.AxisY.ValueToPixelPosition(last.YValues[0]), false, ChartElementType.DataPoint);
                 Assert.Contains(hits, h => h.Object == last);
 
-                // A month whose file holds no rows opens empty.
+                // A month whose file holds no rows opens empty, its unticked series still hidden.
                 StandIn.Find<ComboBox>(graphForm, "yearCb").SelectedItem = "2025";
                 Assert.Equal("04", StandIn.Find<ComboBox>(graphForm, "monthCb").SelectedItem);
                 Assert.All(chart.Series, s => Assert.Empty(s.Points));
+                Assert.False(chart.Series[1].Enabled);
                 graphForm.Close();
             }
         }

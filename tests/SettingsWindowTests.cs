@@ -119,6 +119,7 @@ namespace Network_Application.Tests
             SimulatedDevice device = StandIn.Started("127.0.0.19", TDeviceID.DZR45_v4);
             TDevice dev = StandIn.Connected(new TDeviceList(), device);
             int flags = device.Slots["FUNC_STATUS_FLAGS"];
+            CustomLed led;
             using (DZRv4Frm window = new DZRv4Frm(dev))
             {
                 window.Show();
@@ -130,12 +131,20 @@ namespace Network_Application.Tests
                 PictureBox last = StandIn.Find<PictureBox>(window, "Ledbar_Led5");
                 Assert.True(StandIn.WaitFor(() => ((Bitmap)last.Image).GetPixel(3, 3).R == 255), "the sweep lights the last LED");
                 Assert.True(StandIn.WaitFor(() => ((Bitmap)last.Image).GetPixel(3, 3).R != 255), "and moves on");
+                led = StandIn.Find<CustomLed>(window, "humidOnLed");
+                Image blink = led.Image;
+                Assert.True(StandIn.WaitFor(() => led.Image != blink), "the LEDs blink");
 
                 findMe.PerformClick();
                 Assert.True(StandIn.WaitFor(() => (device.Read(flags) & (short)TSettings.DZRv4.StatusFlags.FIND_ME) == 0));
                 Assert.Equal((short)TSettings.DZRv4.StatusFlags.RELAY_1_ON, device.Read(flags));
                 window.Close();
             }
+
+            // The LEDs of a closed window no longer follow the shared blink.
+            led.Mode = CustomLedMode.BLINK;
+            Image shown = led.Image;
+            Assert.False(StandIn.WaitFor(() => led.Image != shown, 1000));
             dev.Dispose();
             device.Stop();
         }
