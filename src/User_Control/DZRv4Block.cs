@@ -109,8 +109,8 @@ namespace Network_Application.User_Control
             set
             {
                 this.HumiditySetpoint = value;
-                // Setting values are stored in tenths on the device; a divider of 10 shows them
-                // with one decimal place, e.g. 455 displays as 45.5.
+                // Setting values are stored in tenths on the device; a divider of 10 gives the
+                // value in percent, e.g. 455 becomes 45.5.
                 this.SetCustomNumericUpDown(this.HumSpUd, value, (ushort)10);
             }
         }
@@ -756,7 +756,6 @@ namespace Network_Application.User_Control
             // tempSpUd
             // 
             this.tempSpUd.BackColor = System.Drawing.SystemColors.Window;
-            this.tempSpUd.DecimalPlaces = 1;
             this.tempSpUd.EditBackColor = System.Drawing.Color.Yellow;
             this.tempSpUd.EditMode = false;
             this.tempSpUd.FixedItems = null;
@@ -773,7 +772,6 @@ namespace Network_Application.User_Control
             // HumSpUd
             // 
             this.HumSpUd.BackColor = System.Drawing.SystemColors.Window;
-            this.HumSpUd.DecimalPlaces = 1;
             this.HumSpUd.EditBackColor = System.Drawing.Color.Yellow;
             this.HumSpUd.EditMode = false;
             this.HumSpUd.FixedItems = null;

@@ -242,7 +242,6 @@ namespace Network_Application.User_Control
 			// tempSpUd
 			// 
 			this.tempSpUd.BackColor = System.Drawing.SystemColors.Window;
-			this.tempSpUd.DecimalPlaces = 1;
 			this.tempSpUd.EditBackColor = System.Drawing.Color.Yellow;
 			this.tempSpUd.EditMode = false;
 			this.tempSpUd.FixedItems = null;
@@ -263,7 +262,6 @@ namespace Network_Application.User_Control
 			// HumSpUd
 			// 
 			this.HumSpUd.BackColor = System.Drawing.SystemColors.Window;
-			this.HumSpUd.DecimalPlaces = 1;
 			this.HumSpUd.EditBackColor = System.Drawing.Color.Yellow;
 			this.HumSpUd.EditMode = false;
 			this.HumSpUd.FixedItems = null;
