@@ -44,8 +44,8 @@ namespace Network_Application
 				selectedYear = this.yearCb.SelectedItem.ToString();
 
 			this.yearCb.Items.Clear();
-			foreach (string month in _log.GetYears())
-				this.yearCb.Items.Add(month);
+			foreach (string year in _log.GetYears())
+				this.yearCb.Items.Add(year);
 			// Picks the last year listed; with no years the index becomes -1, leaving no
 			// selection.
 			if (selectedYear == "")

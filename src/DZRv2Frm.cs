@@ -34,7 +34,7 @@ namespace Network_Application
             guiTimer.Tick += new System.EventHandler(this.UpdateGUI_Tick);
             guiTimer.Start();
 
-            Log = new Logging(Device.EM.MAC.ToString());
+            Log = new Logging(Device.EM.MAC);
             Log.AddField("Date/time", typeof(DateTime), 0);
             Log.AddField("Log start", typeof(bool), 0);
             Log.AddField("Sensor 1 Humidity", typeof(float), 1);
@@ -64,12 +64,12 @@ namespace Network_Application
                 // logged as they are.
                 Log.WriteLog(new Object[]{DateTime.Now,
                                           FirstLog,
-                                          Device.Settings.Items[17].Current / 10f,
-                                          Device.Settings.Items[19].Current / 10f,
-                                          Device.Settings.Items[21].Current / 10f,
-                                          Device.Settings.Items[23].Current / 10f,
-                                          (float)Device.Settings.Items[53].Current,
-                                          (float)Device.Settings.Items[54].Current});
+                                          Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_S1_RH].Current / 10f,
+                                          Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_S1_TEMP].Current / 10f,
+                                          Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_S2_RH].Current / 10f,
+                                          Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_S2_TEMP].Current / 10f,
+                                          (float)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_1].Current,
+                                          (float)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_2].Current});
                 // Only the first row written while connected is marked as the log start; ticks
                 // while not connected write nothing and leave the flag as it is.
                 FirstLog = false;
@@ -121,8 +121,7 @@ namespace Network_Application
                 // progress text.
                 case TDeviceState.LOAD_SETTINGS:
                     DisableForm();
-                    int progress = 0;
-                    progress = Device.Settings.IsInitialised();
+                    int progress = Device.Settings.IsInitialised();
                     statusStrip1.BackColor = StatusBarBackOkColor;
                     stateTSSL.Text = "Loading... " + progress.ToString() + "%";
                     break;
@@ -167,11 +166,9 @@ namespace Network_Application
         /// </summary>
         private string ConvertIntToFloatString(short value)
         {
-            string val;
             NumberFormatInfo nfi = new CultureInfo("en-US", false).NumberFormat;
 
-            val = (value / 10.0).ToString("0.0", nfi);
-            return val;
+            return (value / 10.0).ToString("0.0", nfi);
         }
 
         private void ClearStatusScreen()
@@ -190,9 +187,9 @@ namespace Network_Application
             // The panel swap only runs when the mode differs from the last one seen; the switch
             // below also re-shows the single panel in the single modes, so any mode other than
             // double hygro ends up with the single panel visible.
-            if (OldDeviceMode != Device.Settings.Items[2].Current)
+            if (OldDeviceMode != Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_MODE].Current)
             {
-                if (Device.Settings.Items[2].Current == (short)TSettings.DZRv2.DeviceMode.MODE_DOUBLE_HYGRO)
+                if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_MODE].Current == (short)TSettings.DZRv2.DeviceMode.MODE_DOUBLE_HYGRO)
                 {
                     LcdSingleHygro.Visible = false;
                     LcdDoubleHygro.Visible = true;
@@ -204,31 +201,29 @@ namespace Network_Application
                 }
             }
 
-            short humFull = Device.Settings.Items[17].Current;
-            short humSim = Device.Settings.Items[21].Current;
-            short tempFull = Device.Settings.Items[19].Current;
-            short tempSim = Device.Settings.Items[23].Current;
+            short sensor1Hum = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_S1_RH].Current;
+            short sensor2Hum = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_S2_RH].Current;
 
             // Modes not listed here leave the LCD text unchanged, while the LED and bar logic
             // below still runs.
-            switch ((TSettings.DZRv2.DeviceMode)Device.Settings.Items[2].Current)
+            switch ((TSettings.DZRv2.DeviceMode)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_MODE].Current)
             {
                 case TSettings.DZRv2.DeviceMode.MODE_SINGLE_HYGRO:
                 case TSettings.DZRv2.DeviceMode.MODE_HYGRO_MAX:
-                    // Setting 33 chooses which value is shown: zero shows the reading from setting
-                    // 17, non-zero the one from setting 21. Setting 48 makes the same choice for
-                    // the second line.
-                    if (Device.Settings.Items[33].Current == 0)
+                    // FUNC_H1_SENSOR chooses which value is shown: zero shows sensor 1's humidity,
+                    // non-zero sensor 2's. FUNC_H2_SENSOR makes the same choice for the second
+                    // line.
+                    if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_SENSOR].Current == 0)
                     {
-                        LcdHumLb.Text = ConvertIntToFloatString(humFull);
+                        LcdHumLb.Text = ConvertIntToFloatString(sensor1Hum);
                     }
                     else
                     {
-                        LcdHumLb.Text = ConvertIntToFloatString(humSim);
+                        LcdHumLb.Text = ConvertIntToFloatString(sensor2Hum);
                     }
                     // Integer division drops the tenths, so a set-point stored as 555 shows as
                     // "55%".
-                    LcdSpCurrentLb.Text = (Device.Settings.Items[29].Current / 10).ToString() + "%";
+                    LcdSpCurrentLb.Text = (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_RH_SETPOINT].Current / 10).ToString() + "%";
                         
                     if (!LcdSingleHygro.Visible)
                     {
@@ -237,30 +232,30 @@ namespace Network_Application
                     break;
 
                 case TSettings.DZRv2.DeviceMode.MODE_DOUBLE_HYGRO:
-                    if (Device.Settings.Items[33].Current == 0)
+                    if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_SENSOR].Current == 0)
                     {
-                        LcdH1HumLb.Text = ConvertIntToFloatString(humFull);
+                        LcdH1HumLb.Text = ConvertIntToFloatString(sensor1Hum);
                     }
                     else
                     {
-                        LcdH1HumLb.Text = ConvertIntToFloatString(humSim);
+                        LcdH1HumLb.Text = ConvertIntToFloatString(sensor2Hum);
                     }
-                    if (Device.Settings.Items[48].Current == 0)
+                    if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_SENSOR].Current == 0)
                     {
-                        LcdH2HumLb.Text = ConvertIntToFloatString(humFull);
+                        LcdH2HumLb.Text = ConvertIntToFloatString(sensor1Hum);
                     }
                     else
                     {
-                        LcdH2HumLb.Text = ConvertIntToFloatString(humSim);
+                        LcdH2HumLb.Text = ConvertIntToFloatString(sensor2Hum);
                     }
-                    LcdH1SpLb.Text = (Device.Settings.Items[29].Current / 10).ToString() + "%";
-                    LcdH2SpLb.Text = (Device.Settings.Items[44].Current / 10).ToString() + "%";
+                    LcdH1SpLb.Text = (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_RH_SETPOINT].Current / 10).ToString() + "%";
+                    LcdH2SpLb.Text = (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_RH_SETPOINT].Current / 10).ToString() + "%";
                     break;
             }
 
             // The "full" LEDs light only at exactly 100; the "on" LEDs light at any value above
             // zero.
-            if (Device.Settings.Items[53].Current == 100)
+            if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_1].Current == 100)
             {
                 led_humid_full.Image = Network_Application.Properties.Resources.led_yellow_on_black;
             }
@@ -269,7 +264,7 @@ namespace Network_Application
                 led_humid_full.Image = Network_Application.Properties.Resources.led_yellow_off_black;
             }
 
-            if (Device.Settings.Items[53].Current > 0)
+            if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_1].Current > 0)
             {
                 led_humid_on.Image = Network_Application.Properties.Resources.led_yellow_on_black;
             }
@@ -278,7 +273,7 @@ namespace Network_Application
                 led_humid_on.Image = Network_Application.Properties.Resources.led_yellow_off_black;
             }
 
-            if (Device.Settings.Items[54].Current == 100)
+            if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_2].Current == 100)
             {
                 led_dehumid_full.Image = Network_Application.Properties.Resources.led_yellow_on_black;
             }
@@ -287,7 +282,7 @@ namespace Network_Application
                 led_dehumid_full.Image = Network_Application.Properties.Resources.led_yellow_off_black;
             }
 
-            if (Device.Settings.Items[54].Current > 0)
+            if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_2].Current > 0)
             {
                 led_dehumid_on.Image = Network_Application.Properties.Resources.led_yellow_on_black;
             }
@@ -296,28 +291,28 @@ namespace Network_Application
                 led_dehumid_on.Image = Network_Application.Properties.Resources.led_yellow_off_black;
             }
 
-            // In double-hygro mode setting 26 picks which output the bar shows. In the other modes
+            // In double-hygro mode FUNC_LEDBAR picks which output the bar shows. In the other modes
             // the bar shows output 1 whenever it is active and output 2 otherwise.
-            if (Device.Settings.Items[2].Current == (int)TSettings.DZRv2.DeviceMode.MODE_DOUBLE_HYGRO)
+            if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_MODE].Current == (int)TSettings.DZRv2.DeviceMode.MODE_DOUBLE_HYGRO)
             {
-                if (Device.Settings.Items[26].Current == 0)
+                if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_LEDBAR].Current == 0)
                 {
-                    UpdateLedbar(Device.Settings.Items[53].Current);
+                    UpdateLedbar(Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_1].Current);
                 }
                 else
                 {
-                    UpdateLedbar(Device.Settings.Items[54].Current);
+                    UpdateLedbar(Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_2].Current);
                 }
             }
             else
             {
-                if (Device.Settings.Items[53].Current > 0)
+                if (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_1].Current > 0)
                 {
-                    UpdateLedbar(Device.Settings.Items[53].Current);
+                    UpdateLedbar(Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_1].Current);
                 }
                 else
                 {
-                    UpdateLedbar(Device.Settings.Items[54].Current);
+                    UpdateLedbar(Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_OUTPUT_2].Current);
                 }
             }
         }
@@ -383,13 +378,13 @@ namespace Network_Application
         {
             string info;
 
-            info = "Name: " + Device.EM.NetBIOSName.ToString();
-            info += "\nPhysical address: " + Device.EM.MAC.ToString();
+            info = "Name: " + Device.EM.NetBIOSName;
+            info += "\nPhysical address: " + Device.EM.MAC;
             info += "\nDevice type: " + Device.DeviceID.ToString();
-            // Setting 0 holds the version times 100, so 123 shows as "1.23", with a dot in any
+            // FUNC_SOFTWARE_VERSION holds the version times 100, so 123 shows as "1.23", with a dot in any
             // culture.
             info += "\nSoftware version: " + string.Format(CultureInfo.InvariantCulture, "{0:0.00}",
-                (Device.Settings.Items[0].Current / 100f));
+                (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_SOFTWARE_VERSION].Current / 100f));
 
             return info;
         }

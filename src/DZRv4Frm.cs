@@ -99,7 +99,7 @@ namespace Network_Application
             aTimer.Start();
 
             // Create log instance
-            this.Log = new Logging(Device.EM.MAC.ToString());
+            this.Log = new Logging(Device.EM.MAC);
             Log.AddField("Date/time", typeof(System.DateTime), 0);
             Log.AddField("Log start", typeof(System.Boolean), 0);
             Log.AddField("Sensor 1 Humidity", typeof(System.Single), 1);
@@ -113,7 +113,7 @@ namespace Network_Application
             System.Windows.Forms.Timer LogTimer = new System.Windows.Forms.Timer(components);
             // LogInterval is in seconds and the timer takes milliseconds. A result of 0 would be
             // rejected by the WinForms Timer.
-            LogTimer.Interval = Convert.ToInt32(Device.LogInterval) * 1000;
+            LogTimer.Interval = Device.LogInterval * 1000;
             LogTimer.Tick += new EventHandler(LogTimer_Tick);
             LogTimer.Start();
 
@@ -173,9 +173,8 @@ namespace Network_Application
                 case TDeviceState.LOAD_SETTINGS:
                     DisableForm();
                     {
-                        int Percent = 0;
                         // IsInitialised is used here as a load percentage for the progress text.
-                        Percent = Device.Settings.IsInitialised();
+                        int Percent = Device.Settings.IsInitialised();
                         statusStrip1.BackColor = StatusBarBackOkColor;
                         stateTSSL.Text = "Loading settings... " + Percent + "%";
                     }
@@ -708,8 +707,8 @@ namespace Network_Application
         public string GetDeviceInfo()
         {
             // The customer version value is used directly as an index into SettingCustomerVersion.
-            return  "Name: " + Device.EM.NetBIOSName.ToString() + "\n" +
-                    "Physical address: " + Device.EM.MAC.ToString() + "\n" +
+            return  "Name: " + Device.EM.NetBIOSName + "\n" +
+                    "Physical address: " + Device.EM.MAC + "\n" +
                     "Device type: " + Device.DeviceID.ToString() + "\n" +
                     "Software version: " + String.Format(CultureInfo.InvariantCulture, "{0:0.00}", ((float)Device.Settings.GetSetting("FUNC_SOFTWARE_VERSION").Current / 100)) + "\n" +
                     "Hardware version: " + Device.Settings.GetSetting("FUNC_HARDWARE_VERSION").Current.ToString() + "\n" +
@@ -735,12 +734,12 @@ namespace Network_Application
 
             // Toggle bit
             if (CurrentStatus.HasFlag(TSettings.DZRv4.StatusFlags.FIND_ME))
-                CurrentStatus &= (TSettings.DZRv4.StatusFlags)((short)CurrentStatus & ~(short)TSettings.DZRv4.StatusFlags.FIND_ME);
+                CurrentStatus &= ~TSettings.DZRv4.StatusFlags.FIND_ME;
             else
-                CurrentStatus |= (TSettings.DZRv4.StatusFlags)((short)CurrentStatus | (short)TSettings.DZRv4.StatusFlags.FIND_ME);
+                CurrentStatus |= TSettings.DZRv4.StatusFlags.FIND_ME;
 
             // Write back
-            Device.WriteSetting((int)Device.Settings.GetSetting("FUNC_STATUS_FLAGS").Index, (Int16)CurrentStatus);
+            Device.WriteSetting(Device.Settings.GetSetting("FUNC_STATUS_FLAGS").Index, (Int16)CurrentStatus);
         }
         #endregion SpecificDerivedFormCode
 

@@ -52,9 +52,9 @@ namespace Network_Application
                         Size size = new Size(int.Parse(geoparts[2]), int.Parse(geoparts[3]));
 
                         // Both helpers return true when the value fits, so true here means the
-                        // saved geometry is usable despite the "Bizarre" names.
-                        bool goodLocation = GeometryIsBizarreLocation(wpos, size);
-                        bool goodSize = GeometryIsBizarreSize(size);
+                        // saved geometry is usable.
+                        bool goodLocation = GeometryIsGoodLocation(wpos, size);
+                        bool goodSize = GeometryIsGoodSize(size);
                         
                         // Location is applied only with a usable size because the location check
                         // already measures the window's far edge using that size.
@@ -92,7 +92,7 @@ namespace Network_Application
         /// and height, measured from the origin. A window on a secondary monitor or left of the
         /// primary therefore counts as unusable.
         /// </summary>
-        private static bool GeometryIsBizarreLocation(Point loc, Size size)
+        private static bool GeometryIsGoodLocation(Point loc, Size size)
         {
             //test position coordinates
             if (loc.X < 0 || loc.Y < 0)
@@ -111,7 +111,7 @@ namespace Network_Application
         /// True when the size fits within the primary screen's working area, for example 1200x800
         /// on a 1920x1040 working area.
         /// </summary>
-        private static bool GeometryIsBizarreSize(Size size)
+        private static bool GeometryIsGoodSize(Size size)
         {
             if (size.Height > Screen.PrimaryScreen.WorkingArea.Height)
                 return false;

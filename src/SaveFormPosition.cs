@@ -90,7 +90,7 @@ namespace Network_Application
             return val;
         }
 
-        private static bool GeometryIsBizarreSize(Size size)
+        private static bool GeometryIsGoodSize(Size size)
         {
             if (size.Height > Screen.PrimaryScreen.WorkingArea.Height)
                 return false;
@@ -100,7 +100,7 @@ namespace Network_Application
             return true;
         }
 
-        private static bool GeometryIsBizarreLocation(Point loc, Size size)
+        private static bool GeometryIsGoodLocation(Point loc, Size size)
         {
             //test position coordinates
             if (loc.X < 0 || loc.Y < 0)

@@ -171,9 +171,7 @@ namespace Network_Application
                     default:
                         break;
                 }
-                // The sleep reuses the low queue size of 10 as a 10 ms delay, so changing the
-                // queue size also changes the poll rate.
-                Thread.Sleep(LowPriorityMsgQueueSize);
+                Thread.Sleep(10);
                 }
             SocketWorker.Close();
             return;
@@ -333,8 +331,7 @@ namespace Network_Application
                 WriteConfigMsg[22] = 1;
             else
                 WriteConfigMsg[22] = 0;
-            byte[] NetBIOSBytes = new byte[20];
-            NetBIOSBytes = UTF8Encoding.UTF8.GetBytes(NetBIOSName);
+            byte[] NetBIOSBytes = UTF8Encoding.UTF8.GetBytes(NetBIOSName);
             NetBIOSBytes.CopyTo(WriteConfigMsg, 23);
             try
             {
@@ -343,7 +340,7 @@ namespace Network_Application
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }

@@ -111,7 +111,7 @@ namespace Network_Application.User_Control
                 this.HumiditySetpoint = value;
                 // Setting values are stored in tenths on the device; a divider of 10 gives the
                 // value in percent, e.g. 455 becomes 45.5.
-                this.SetCustomNumericUpDown(this.HumSpUd, value, (ushort)10);
+                this.SetCustomNumericUpDown(this.HumSpUd, value, 10);
             }
         }
 
@@ -120,7 +120,7 @@ namespace Network_Application.User_Control
             set
             {
                 this.TemperatureSetpoint = value;
-                this.SetCustomNumericUpDown(this.tempSpUd, value, (ushort)10);
+                this.SetCustomNumericUpDown(this.tempSpUd, value, 10);
             }
         }
 
@@ -129,7 +129,7 @@ namespace Network_Application.User_Control
             set
             {
                 this.CapacitySetpoint = value;
-                this.SetCustomNumericUpDown(this.CapSpUd, value, (ushort)1);
+                this.SetCustomNumericUpDown(this.CapSpUd, value, 1);
             }
         }
 
@@ -138,7 +138,7 @@ namespace Network_Application.User_Control
             set
             {
                 this.DeadZone = value;
-                this.SetCustomNumericUpDown(this.deadZoneUd, value, (ushort)10);
+                this.SetCustomNumericUpDown(this.deadZoneUd, value, 10);
             }
         }
 
@@ -156,7 +156,7 @@ namespace Network_Application.User_Control
             set
             {
                 this.HumidificationBandwidth = value;
-                this.SetCustomNumericUpDown(this.humidBandWidthUd, value, (ushort)10);
+                this.SetCustomNumericUpDown(this.humidBandWidthUd, value, 10);
             }
         }
 
@@ -165,7 +165,7 @@ namespace Network_Application.User_Control
             set
             {
                 this.HumidificationMin = value;
-                this.SetCustomNumericUpDown(this.humidMinUd, value, (ushort)1);
+                this.SetCustomNumericUpDown(this.humidMinUd, value, 1);
             }
         }
 
@@ -174,7 +174,7 @@ namespace Network_Application.User_Control
             set
             {
                 this.HumidificationMax = value;
-                this.SetCustomNumericUpDown(this.humidMaxUd, value, (ushort)1);
+                this.SetCustomNumericUpDown(this.humidMaxUd, value, 1);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Network_Application.User_Control
 
         //#####################################   METHODS  #####################################
   
-        private void SetCustomNumericUpDown(CustomNumericUpDown numUd, TSetting setting, ushort divider = (ushort)1)
+        private void SetCustomNumericUpDown(CustomNumericUpDown numUd, TSetting setting, ushort divider = 1)
         {
             // While the operator is editing, incoming device values are ignored so a refresh does
             // not overwrite unsaved input.
@@ -235,12 +235,12 @@ namespace Network_Application.User_Control
             if (!customDtp.EditMode)
             {
                 // The device packs a time of day as hour * 256 + minute, so the low byte is the
-                // minute despite the name ss; e.g. 0x0E1E = 3614 gives hh 14, minute 30. The date
-                // part is fixed and ignored.
-                ushort ss = (ushort)(setting.Current % 256);
+                // minute; e.g. 0x0E1E = 3614 gives hh 14, mm 30. The date part is fixed and
+                // ignored.
+                ushort mm = (ushort)(setting.Current % 256);
                 ushort hh = (ushort)(setting.Current / 256);
 
-                customDtp.Value = new DateTime(2000, 1, 1, hh, ss, 0);
+                customDtp.Value = new DateTime(2000, 1, 1, hh, mm, 0);
             }
         }
 
@@ -283,13 +283,13 @@ namespace Network_Application.User_Control
             // enabledCb
             this.enabledCb.SelectedIndex = this.BlockEnabled.Default;
             // startTimeDtp
-            ushort ss = (ushort)(this.StartTime.Default % 256);
+            ushort mm = (ushort)(this.StartTime.Default % 256);
             ushort hh = (ushort)(this.StartTime.Default / 256);
-            this.startTimeDtp.Value = new DateTime(2000, 1, 1, hh, ss, 0);
+            this.startTimeDtp.Value = new DateTime(2000, 1, 1, hh, mm, 0);
             // endTimeDtp
-            ss = (ushort)(this.EndTime.Default % 256);
+            mm = (ushort)(this.EndTime.Default % 256);
             hh = (ushort)(this.EndTime.Default / 256);
-            this.endTimeDtp.Value = new DateTime(2000, 1, 1, hh, ss, 0);
+            this.endTimeDtp.Value = new DateTime(2000, 1, 1, hh, mm, 0);
             // HumSpUd
             this.HumSpUd.Value = (decimal)this.HumiditySetpoint.Default / 10;
             // tempSpUd
