@@ -552,20 +552,20 @@ namespace Network_Application
                     // Scaled defaults are divided by 10 to match how SettingUpdateCallback shows
                     // them.
                     h1_humspUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_RH_SETPOINT].Default / 10;
-                    h1_tempspUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_TEMP_SETPOINT].Default;
-                    h1_capUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_CAPACITY].Default;
+                    h1_tempspUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_TEMP_SETPOINT].Default;
+                    h1_capUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_CAPACITY].Default;
                     h1_deadzoneUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_DEAD_ZONE].Default / 10;
                     h1_sensorCb.SelectedIndex = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_SENSOR].Default;
                     h1_maxsensorCb.SelectedIndex = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_MAX_SENSOR].Default;
                     h1_modeCb.SelectedIndex = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_MODE].Default;
                     
                     h1_humbwUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_HUMID_BANDWIDTH].Default / 10;
-                    h1_humminUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_HUMID_MIN].Default;
-                    h1_hummaxUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_HUMID_MAX].Default;
+                    h1_humminUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_HUMID_MIN].Default;
+                    h1_hummaxUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_HUMID_MAX].Default;
 
                     h1_dehumbwUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_DEHUMID_BANDWIDTH].Default / 10;
-                    h1_dehumminUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_DEHUMID_MIN].Default;
-                    h1_dehummaxUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_DEHUMID_MAX].Default;
+                    h1_dehumminUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_DEHUMID_MIN].Default;
+                    h1_dehummaxUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_DEHUMID_MAX].Default;
 
                     h1_maxspUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_MAX_RH].Default / 10;
                     h1_maxbwUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H1_MAX_BANDWIDTH].Default / 10;
@@ -631,15 +631,15 @@ namespace Network_Application
                 private void hygro2DefaultsBtn_Click(object sender, EventArgs e)
                 {
                     h2_humspUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_RH_SETPOINT].Default / 10;
-                    h2_tempspUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_TEMP_SETPOINT].Default;
-                    h2_capUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_CAPACITY].Default;
+                    h2_tempspUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_TEMP_SETPOINT].Default;
+                    h2_capUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_CAPACITY].Default;
                     h2_deadzoneUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_DEAD_ZONE].Default / 10;
                     h2_sensorCb.SelectedIndex = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_SENSOR].Default;
                     h2_modeCb.SelectedIndex = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_MODE].Default;
 
                     h2_humbwUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_HUMID_BANDWIDTH].Default / 10;
-                    h2_humminUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_HUMID_MIN].Default;
-                    h2_hummaxUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_HUMID_MAX].Default;
+                    h2_humminUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_HUMID_MIN].Default;
+                    h2_hummaxUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_H2_HUMID_MAX].Default;
                 }
 
                 private void hygro2CancelBtn_Click(object sender, EventArgs e)
@@ -748,7 +748,7 @@ namespace Network_Application
                     alarmS2TempMinUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_ALARM_S2_TEMP_MIN].Default / 10;
                     alarmS2TempMaxUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_ALARM_S2_TEMP_MAX].Default / 10;
 
-                    alarmDelayUd.Value = (decimal)Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_ALARM_DELAY].Default;
+                    alarmDelayUd.Value = Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_ALARM_DELAY].Default;
                 }
 
                 private void alarmCancelBtn_Click(object sender, EventArgs e)

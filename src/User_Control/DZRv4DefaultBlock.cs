@@ -133,7 +133,7 @@ namespace Network_Application.User_Control
         {
             if (!customCb.EditMode)
             {
-                customCb.SelectedIndex = (int)setting.Current;
+                customCb.SelectedIndex = setting.Current;
             }
         }
 
@@ -141,9 +141,9 @@ namespace Network_Application.User_Control
         {
             if (!customTrb.EditMode)
             {
-                customTrb.Minimum = (int)setting.Minimum;
-                customTrb.Maximum = (int)setting.Maximum;
-                customTrb.Value = (int)setting.Current;
+                customTrb.Minimum = setting.Minimum;
+                customTrb.Maximum = setting.Maximum;
+                customTrb.Value = setting.Current;
             }
         }
         

@@ -39,11 +39,11 @@ namespace Network_Application.Device_forms.DZRv4
         private void generalDefaultsBtn_Click(object sender, EventArgs e)
         {
             // Defaults only fill the controls. Nothing reaches the device until Save is pressed.
-            configCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_CONFIGURATION").Default;
-            languageCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_LANGUAGE").Default;
-            ledBarCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_LEDBAR").Default;
-            lcdContrastTrB.Value = (int) Device.Settings.GetSetting("FUNC_LCD_CONTRAST").Default;
-            lcdBacklightUd.Value = (decimal) Device.Settings.GetSetting("FUNC_LCD_BACKLIGHT_TIMEOUT").Default;
+            configCb.SelectedIndex = Device.Settings.GetSetting("FUNC_CONFIGURATION").Default;
+            languageCb.SelectedIndex = Device.Settings.GetSetting("FUNC_LANGUAGE").Default;
+            ledBarCb.SelectedIndex = Device.Settings.GetSetting("FUNC_LEDBAR").Default;
+            lcdContrastTrB.Value = Device.Settings.GetSetting("FUNC_LCD_CONTRAST").Default;
+            lcdBacklightUd.Value = Device.Settings.GetSetting("FUNC_LCD_BACKLIGHT_TIMEOUT").Default;
         }
 
         private void generalCancelBtn_Click(object sender, EventArgs e)
@@ -250,8 +250,8 @@ namespace Network_Application.Device_forms.DZRv4
         private void flushingDefaultsBtn_Click(object sender, EventArgs e)
         {
             // These values are not scaled, so the defaults are used as stored.
-            flushingDrainTimeUd.Value = (decimal) Device.Settings.GetSetting("FUNC_FLUSH_DRAIN_TIME").Default;
-            flushingFillTimeUd.Value = (decimal) Device.Settings.GetSetting("FUNC_FLUSH_FILL_TIME").Default;
+            flushingDrainTimeUd.Value = Device.Settings.GetSetting("FUNC_FLUSH_DRAIN_TIME").Default;
+            flushingFillTimeUd.Value = Device.Settings.GetSetting("FUNC_FLUSH_FILL_TIME").Default;
         }
 
         private void flushingCancelBtn_Click(object sender, EventArgs e)
@@ -328,18 +328,18 @@ namespace Network_Application.Device_forms.DZRv4
             // Dividing by 10 reverses the tenths scaling used on save. For example, a stored 455
             // shows as 45.5 in the box.
             h1_humspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_RH_SETPOINT").Default / 10;
-            h1_tempspUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_TEMP_SETPOINT").Default;
-            h1_capUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_CAPACITY").Default;
+            h1_tempspUd.Value = Device.Settings.GetSetting("FUNC_H1_TEMP_SETPOINT").Default;
+            h1_capUd.Value = Device.Settings.GetSetting("FUNC_H1_CAPACITY").Default;
             h1_deadzoneUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_DEAD_ZONE").Default / 10;
-            h1_sensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H1_SENSOR").Default;
-            h1_maxsensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H1_MAX_SENSOR").Default;
-            h1_modeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H1_MODE").Default;
+            h1_sensorCb.SelectedIndex = Device.Settings.GetSetting("FUNC_H1_SENSOR").Default;
+            h1_maxsensorCb.SelectedIndex = Device.Settings.GetSetting("FUNC_H1_MAX_SENSOR").Default;
+            h1_modeCb.SelectedIndex = Device.Settings.GetSetting("FUNC_H1_MODE").Default;
             h1_humbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_HUMID_BANDWIDTH").Default / 10;
-            h1_humminUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_HUMID_MIN").Default;
-            h1_hummaxUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_HUMID_MAX").Default;
+            h1_humminUd.Value = Device.Settings.GetSetting("FUNC_H1_HUMID_MIN").Default;
+            h1_hummaxUd.Value = Device.Settings.GetSetting("FUNC_H1_HUMID_MAX").Default;
             h1_dehumbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_DEHUMID_BANDWIDTH").Default / 10;
-            h1_dehumminUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_DEHUMID_MIN").Default;
-            h1_dehummaxUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H1_DEHUMID_MAX").Default;
+            h1_dehumminUd.Value = Device.Settings.GetSetting("FUNC_H1_DEHUMID_MIN").Default;
+            h1_dehummaxUd.Value = Device.Settings.GetSetting("FUNC_H1_DEHUMID_MAX").Default;
             h1_maxspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_MAX_RH").Default / 10;
             h1_maxbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H1_MAX_BANDWIDTH").Default / 10;
         }
@@ -464,14 +464,14 @@ namespace Network_Application.Device_forms.DZRv4
         {
             // Dividing by 10 reverses the tenths scaling used on save.
             h2_humspUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H2_RH_SETPOINT").Default / 10;
-            h2_tempspUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_TEMP_SETPOINT").Default;
-            h2_capUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_CAPACITY").Default;
+            h2_tempspUd.Value = Device.Settings.GetSetting("FUNC_H2_TEMP_SETPOINT").Default;
+            h2_capUd.Value = Device.Settings.GetSetting("FUNC_H2_CAPACITY").Default;
             h2_deadzoneUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H2_DEAD_ZONE").Default / 10;
-            h2_sensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H2_SENSOR").Default;
-            h2_modeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_H2_MODE").Default;
+            h2_sensorCb.SelectedIndex = Device.Settings.GetSetting("FUNC_H2_SENSOR").Default;
+            h2_modeCb.SelectedIndex = Device.Settings.GetSetting("FUNC_H2_MODE").Default;
             h2_humbwUd.Value = (decimal)Device.Settings.GetSetting("FUNC_H2_HUMID_BANDWIDTH").Default / 10;
-            h2_humminUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_HUMID_MIN").Default;
-            h2_hummaxUd.Value = (decimal) Device.Settings.GetSetting("FUNC_H2_HUMID_MAX").Default;
+            h2_humminUd.Value = Device.Settings.GetSetting("FUNC_H2_HUMID_MIN").Default;
+            h2_hummaxUd.Value = Device.Settings.GetSetting("FUNC_H2_HUMID_MAX").Default;
         }
 
         private void hygro2CancelBtn_Click(object sender, EventArgs e)
@@ -529,8 +529,8 @@ namespace Network_Application.Device_forms.DZRv4
         {
             // Dividing by 10 reverses the tenths scaling used on save.
             thermostatSpUd.Value = (decimal)Device.Settings.GetSetting("FUNC_THER_SETPOINT").Default / 10;
-            thermostatSensorCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_THER_SENSOR").Default;
-            thermostatModeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_THER_MODE").Default;
+            thermostatSensorCb.SelectedIndex = Device.Settings.GetSetting("FUNC_THER_SENSOR").Default;
+            thermostatModeCb.SelectedIndex = Device.Settings.GetSetting("FUNC_THER_MODE").Default;
             thermostatHysteresisUd.Value = (decimal)Device.Settings.GetSetting("FUNC_THER_HYSTERESIS").Default / 10;
         }
 
@@ -611,8 +611,8 @@ namespace Network_Application.Device_forms.DZRv4
             alarmS2HumMaxUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_RH_MAX").Default / 10;
             alarmS2TempMinUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_TEMP_MIN").Default / 10;
             alarmS2TempMaxUd.Value = (decimal)Device.Settings.GetSetting("FUNC_ALARM_S2_TEMP_MAX").Default / 10;
-            alarmDelayUd.Value = (decimal) Device.Settings.GetSetting("FUNC_ALARM_DELAY").Default;
-            alarmSolutionGuardUd.Value = (decimal) Device.Settings.GetSetting("FUNC_ALARM_SG_SETPOINT").Default;
+            alarmDelayUd.Value = Device.Settings.GetSetting("FUNC_ALARM_DELAY").Default;
+            alarmSolutionGuardUd.Value = Device.Settings.GetSetting("FUNC_ALARM_SG_SETPOINT").Default;
         }
 
         /// <summary>
@@ -672,7 +672,7 @@ namespace Network_Application.Device_forms.DZRv4
             sensor1TempOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S1_TEMP_OFFSET").Default / 10;
             sensor2HumOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S2_RH_OFFSET").Default / 10;
             sensor2TempOffsetUd.Value = (decimal)Device.Settings.GetSetting("FUNC_S2_TEMP_OFFSET").Default / 10;
-            sensorTypeCb.SelectedIndex = (int) Device.Settings.GetSetting("FUNC_S1_TYPE").Default;
+            sensorTypeCb.SelectedIndex = Device.Settings.GetSetting("FUNC_S1_TYPE").Default;
         }
 
         private void sensorCancelBtn_Click(object sender, EventArgs e)
