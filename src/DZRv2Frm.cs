@@ -117,11 +117,10 @@ namespace Network_Application
                     stateTSSL.Text = "Loading...";
                     break;
 
-                // IsInitialised is used here as a percentage of settings loaded, shown as the
-                // progress text.
+                // The percentage of settings loaded is shown as the progress text.
                 case TDeviceState.LOAD_SETTINGS:
                     DisableForm();
-                    int progress = Device.Settings.IsInitialised();
+                    int progress = Device.Settings.PercentInitialised();
                     statusStrip1.BackColor = StatusBarBackOkColor;
                     stateTSSL.Text = "Loading... " + progress.ToString() + "%";
                     break;

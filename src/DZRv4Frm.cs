@@ -173,8 +173,7 @@ namespace Network_Application
                 case TDeviceState.LOAD_SETTINGS:
                     DisableForm();
                     {
-                        // IsInitialised is used here as a load percentage for the progress text.
-                        int Percent = Device.Settings.IsInitialised();
+                        int Percent = Device.Settings.PercentInitialised();
                         statusStrip1.BackColor = StatusBarBackOkColor;
                         stateTSSL.Text = "Loading settings... " + Percent + "%";
                     }

@@ -274,7 +274,7 @@ namespace Network_Application
                     case TDeviceState.LOAD_SETTINGS:
                         {
                             //once all settings have been loaded, it goes to CONNECTED state
-                            if (_Settings.IsInitialised() == 100)
+                            if (_Settings.PercentInitialised() == 100)
                             {
                                 _DeviceState = TDeviceState.CONNECTED;
                             }

@@ -305,12 +305,12 @@ namespace Network_Application
 
         #region "Write Config"
         //convert an IP address to bytes, putting them into buffer, at the defined offset
-        private void IPtoBytes(IPAddress ip, ref byte[] buffer, int posistion)
+        private void IPtoBytes(IPAddress ip, ref byte[] buffer, int position)
         {
             byte[] IPBytes = ip.GetAddressBytes();
             // Copies exactly 4 bytes, so only IPv4 addresses fit. An IPv6 address would place its
             // first 4 bytes only.
-            Buffer.BlockCopy(IPBytes, 0, buffer, posistion, 4);
+            Buffer.BlockCopy(IPBytes, 0, buffer, position, 4);
         }
         /// <summary>
         /// Uses the same layout as the read reply, with command 147 and length 38. No reply is read

@@ -66,7 +66,7 @@ namespace Network_Application
             {
                 return _Items[index];
             }
-            // With interval 0, this placeholder would not be counted by IsInitialised even if it
+            // With interval 0, this placeholder would not be counted by PercentInitialised even if it
             // were stored.
             return new TSetting(-1, 0);
         }
@@ -86,7 +86,7 @@ namespace Network_Application
         }
 
         // returns 0 to 100% indicating how many settings have been initialised
-        public int IsInitialised()
+        public int PercentInitialised()
         {
             int total = 0, initialised = 0, result = 0;
             foreach (TSetting setting in _Items)
@@ -213,7 +213,7 @@ namespace Network_Application
                 // untouched rather than partly filled.
                 if (SettingTableVersion > MaxSettingTableVersionSupport) return;
 
-                // Every setting gets interval 1, so all 55 count towards IsInitialised.
+                // Every setting gets interval 1, so all 55 count towards PercentInitialised.
                 Items.Add(new TSetting( (int)Indexes.FUNC_SOFTWARE_VERSION,  1  ));   
                 Items.Add(new TSetting( (int)Indexes.FUNC_OVERVIEW, 1  ));            
                 Items.Add(new TSetting( (int)Indexes.FUNC_MODE, 1  ));                
