@@ -380,8 +380,8 @@ namespace Network_Application
             info = "Name: " + Device.EM.NetBIOSName;
             info += "\nPhysical address: " + Device.EM.MAC;
             info += "\nDevice type: " + Device.DeviceID.ToString();
-            // FUNC_SOFTWARE_VERSION holds the version times 100, so 123 shows as "1.23", with a dot in any
-            // culture.
+            // FUNC_SOFTWARE_VERSION holds the version times 100, so 123 shows as "1.23", with a dot
+            // in any culture.
             info += "\nSoftware version: " + string.Format(CultureInfo.InvariantCulture, "{0:0.00}",
                 (Device.Settings.Items[(int)TSettings.DZRv2.Indexes.FUNC_SOFTWARE_VERSION].Current / 100f));
 
